@@ -1,0 +1,71 @@
+namespace GarteTo.Examples.ChartTypes.Bar
+{
+    using System.ComponentModel;
+    using System.Windows.Forms;    
+    using GarteTo.Examples.Charts;
+
+    /// <summary>
+    /// Bar sample. The chart comes from this type's "chartViewer1.ChartStream" resource and not
+    /// from code. Layout changes belong in that stored definition.
+    /// </summary>
+    public class SparklePurple : BaseUserControl
+    {
+        #region Designer section
+        private System.ComponentModel.IContainer components;
+        private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+
+        public SparklePurple()
+        {
+            // chartViewer1 exists only after this call, so RunDesigner depends on it.
+            this.InitializeComponent();
+        }
+
+        public override void RunDesigner()
+        {
+            this.chartViewer1.RunDesigner();
+        }
+
+        /// <summary> 
+        /// Release resources 
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            // Child controls, including chartViewer1, are disposed by the base class.
+            base.Dispose(disposing);
+        }
+
+        /// <summary> 
+        /// Designer supplied method - do not modify with the code editor
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SparklePurple));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            //
+            // chartViewer1
+            //
+            this.chartViewer1.ChartStream = resources.GetString("chartViewer1.ChartStream");
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "{REGISTRATION_KEY_PLACEHOLDER}";
+            this.chartViewer1.TabIndex = 0;
+            //
+            // SparklePurple
+            //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "SparklePurple";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}

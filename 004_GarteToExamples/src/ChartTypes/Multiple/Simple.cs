@@ -1,0 +1,69 @@
+namespace GarteTo.Examples.ChartTypes.Multiple
+{
+	using System.Drawing;
+	using System.ComponentModel;
+	using System.Windows.Forms;
+    using GarteTo.Charts;
+
+	/// <summary>
+	/// Summary description for Simple.
+	/// </summary>
+	public class Simple : Examples.Charts.BaseUserControl
+	{
+        private System.ComponentModel.IContainer components = null;
+        private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+
+		public Simple()
+		{
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Only valid after construction, when chartViewer1 exists.
+        /// </summary>
+        public override void RunDesigner()
+        {
+            chartViewer1.RunDesigner();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Resource lookup uses typeof(Simple), so the stored chart follows this class's full name,
+        /// and moving the class means moving the resources too.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Simple));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            // 
+            // chartViewer1
+            // 
+            this.chartViewer1.ChartStream = ((string)(resources.GetObject("chartViewer1.ChartStream")));
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "{CHART_REGISTRATION_KEY}";
+            this.chartViewer1.TabIndex = 0;
+            // 
+            // Simple
+            //             
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "Simple";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+
+        }
+    }
+}

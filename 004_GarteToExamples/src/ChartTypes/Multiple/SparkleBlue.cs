@@ -1,0 +1,67 @@
+namespace GarteTo.Examples.ChartTypes.Multiple
+{
+    using System.Drawing;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    using GarteTo.Charts;
+
+    public class SparkleBlue : Examples.Charts.BaseUserControl
+    {
+        private System.ComponentModel.IContainer components = null;
+        private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+
+      
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// ChartStream is set while layout is suspended, and ResumeLayout(false) leaves the layout
+        /// pass to the parent.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SparkleBlue));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            // 
+            // chartViewer1
+            // 
+            this.chartViewer1.ChartStream = ((string)(resources.GetObject("chartViewer1.ChartStream")));
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "{CHART_REGISTRATION_KEY}";
+            this.chartViewer1.TabIndex = 0;
+            // 
+            // SparkleBlue
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "SparkleBlue";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+        }
+
+        public SparkleBlue()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Depends on chartViewer1 from InitializeComponent, so call it only after construction.
+        /// </summary>
+        public override void RunDesigner()
+        {
+            chartViewer1.RunDesigner();
+        }
+    }
+}

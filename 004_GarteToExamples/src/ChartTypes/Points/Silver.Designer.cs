@@ -1,0 +1,127 @@
+namespace GarteTo.Examples.ChartTypes.Points
+{
+    using System.Data;
+    using System.Text;
+    using System.Windows.Forms;
+    using GarteTo.Charts;
+    using GarteTo.Charts.Windows.Forms;
+    using GarteTo.Examples.Charts;
+
+    public class Silver : BaseUserControl
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+
+        public Silver()
+        {
+            InitializeComponent();
+        }
+
+        public override void RunDesigner()
+        {
+            this.chartViewer1.RunDesigner();
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Silver));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            this.chartViewer1.ChartStream = resources.GetString("chartViewer1.ChartStream");
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "YOUR-REGISTRATION-KEY";
+            this.chartViewer1.TabIndex = 0;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "Silver";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+
+    public class LightBlue : BaseUserControl
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+
+        public LightBlue()
+        {
+            InitializeComponent();
+        }
+
+        public override void RunDesigner()
+        {
+            this.chartViewer1.RunDesigner();
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LightBlue));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            this.chartViewer1.ChartStream = resources.GetString("chartViewer1.ChartStream");
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "YOUR-REGISTRATION-KEY";
+            this.chartViewer1.TabIndex = 0;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "LightBlue";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+ }

@@ -1,0 +1,62 @@
+namespace GarteTo.Examples.ChartTypes.Stacked100Area
+{
+    using GarteTo.Examples.Charts;
+    using GarteTo.Charts.Windows.Forms;
+
+    public class GlassBlue : BaseUserControl
+    {
+        private System.ComponentModel.IContainer components;
+        private ChartViewer chartViewer1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (null != components)) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Dock Fill stretches the viewer over the panel, so the fixed size matters only before
+        /// layout.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GlassBlue));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            // 
+            // chartViewer1
+            // 
+            this.chartViewer1.ChartStream = resources.GetString("chartViewer1.ChartStream");
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "{CIAAC3AADGAADEAAC3AADIAADJAADJAADBAAA6AACLAADDAAC4AADIAADLAACZAADGAAC3AAAKAACDAACK" +
+                "AACHAACMAACHAACOAA}";
+            this.chartViewer1.TabIndex = 0;
+            // 
+            // GlassBlue
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "GlassBlue";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+
+        }
+
+        /// <summary>
+        /// Builds the viewer and loads its chart.
+        /// </summary>
+        public GlassBlue()
+        {
+            InitializeComponent();
+        }
+
+        public override void RunDesigner()
+        {
+            chartViewer1.RunDesigner();
+        }
+    }
+}

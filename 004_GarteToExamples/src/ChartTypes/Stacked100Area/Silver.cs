@@ -1,0 +1,59 @@
+namespace GarteTo.Examples.ChartTypes.Stacked100Area
+{
+    using GarteTo.Examples.Charts;
+    using GarteTo.Charts.Windows.Forms;
+
+    /// <summary>
+    /// 100% stacked area sample in silver; no data is added in code, all of it comes from the
+    /// stored design.
+    /// </summary>
+    public class Silver : BaseUserControl
+    {
+        private System.ComponentModel.IContainer components;
+        private ChartViewer chartViewer1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (null != components)) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Silver));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            // 
+            // chartViewer1
+            // 
+            this.chartViewer1.ChartStream = resources.GetString("chartViewer1.ChartStream");
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "{CIAAC3AADGAADEAAC3AADIAADJAADJAADBAAA6AACLAADDAAC4AADIAADLAACZAADGAAC3AAAKAACDAACK" +
+                "AACHAACMAACHAACOAA}";
+            this.chartViewer1.TabIndex = 0;
+            // 
+            // Silver
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "Silver";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+
+        }
+
+        public Silver()
+        {
+            InitializeComponent();
+        }
+
+        public override void RunDesigner()
+        {
+            chartViewer1.RunDesigner();
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using GarteTo.Examples.Charts;
+using GarteTo.Charts.Windows.Forms;
+
+namespace GarteTo.Examples.ChartTypes.Stacked100Area
+{
+	public class Aqua : BaseUserControl
+	{
+		private System.ComponentModel.IContainer components;
+		private ChartViewer chartViewer1;
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing && components != null )
+			{
+				components.Dispose();
+			}
+			base.Dispose( disposing );
+		}
+
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Aqua));
+			this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+			this.SuspendLayout();
+			// chartViewer1
+			this.chartViewer1.ChartStream = ((string)(resources.GetObject("chartViewer1.ChartStream")));
+			this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+			this.chartViewer1.Name = "chartViewer1";
+			this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+			this.chartViewer1.StringRegKey = "{REGISTRATION-KEY-PLACEHOLDER}";
+			this.chartViewer1.TabIndex = 0;
+			// Aqua
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.chartViewer1);
+			this.Name = "Aqua";
+			this.Size = new System.Drawing.Size(1069, 743);
+			this.ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// Builds the docked viewer and loads its chart from this type's resources before
+		/// RunDesigner can use it.
+		/// </summary>
+		public Aqua()
+		{
+			InitializeComponent();
+		}
+
+		public override void RunDesigner()
+		{
+			chartViewer1.RunDesigner();
+		}
+	}
+}

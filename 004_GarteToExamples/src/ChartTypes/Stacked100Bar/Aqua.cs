@@ -1,0 +1,82 @@
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace GarteTo.Examples.ChartTypes.Stacked100Bar
+{
+	/// <summary>
+	/// Stacked 100% bar style sample. The chart's look comes from the chartViewer1.ChartStream
+	/// resource.
+	/// </summary>
+	public class Aqua : GarteTo.Examples.Charts.BaseUserControl
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components;
+		private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+
+		public Aqua()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+            
+		}
+
+		public override void RunDesigner() {
+			chartViewer1.RunDesigner();
+		}
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if ( disposing )
+			{
+				// components is never assigned in InitializeComponent, so it stays null. The chart
+				// is a child control, so base.Dispose disposes it.
+				if (components != null) 
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Component Designer generated code
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Aqua));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            //
+            // chartViewer1
+            //
+            this.chartViewer1.ChartStream = resources.GetString("chartViewer1.ChartStream");
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "{CIAAC3AADGAADEAAC3AADIAADJAADJAADBAAA6AACLAADDAAC4AADIAADLAACZAADGAAC3AAAKAAC" +
+                "DAACKAACHAACMAACHAACOAA}";
+            this.chartViewer1.TabIndex = 0;
+            //
+            // Aqua
+            //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "Aqua";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+
+        }
+		#endregion
+
+	}
+}

@@ -1,0 +1,82 @@
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace GarteTo.Examples.ChartTypes.Tank
+{
+	/// <summary>
+	/// Tank style sample. The chart's look comes from the chartViewer1.ChartStream resource, and no
+	/// data source is attached.
+	/// </summary>
+	public class GlassBrightColors : GarteTo.Examples.Charts.BaseUserControl
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components;
+		private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if ( disposing )
+			{
+				if (components != null) 
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Component Designer generated code
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GlassBrightColors));
+            this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+            this.SuspendLayout();
+            //
+            // chartViewer1
+            //
+            this.chartViewer1.ChartStream = resources.GetString("chartViewer1.ChartStream");
+            this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chartViewer1.Location = new System.Drawing.Point(0, 0);
+            this.chartViewer1.Name = "chartViewer1";
+            this.chartViewer1.Size = new System.Drawing.Size(1069, 743);
+            this.chartViewer1.StringRegKey = "{CIAAC3AADGAADEAAC3AADIAADJAADJAADBAAA6AACLAADDAAC4AADIAADLAACZAADGAAC3AAAKAAC" +
+                "DAACKAACHAACMAACHAACOAA}";
+            this.chartViewer1.TabIndex = 0;
+            //
+            // GlassBrightColors
+            //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.chartViewer1);
+            this.Name = "GlassBrightColors";
+            this.Size = new System.Drawing.Size(1069, 743);
+            this.ResumeLayout(false);
+
+        }
+		#endregion
+		public GlassBrightColors()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+            
+		}
+
+		/// <summary>
+		/// Valid only after the constructor, which creates chartViewer1 in InitializeComponent.
+		/// </summary>
+		public override void RunDesigner() {
+			chartViewer1.RunDesigner();
+		}
+		
+	}
+}
