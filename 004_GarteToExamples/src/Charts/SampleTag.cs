@@ -6,7 +6,7 @@ namespace GarteTo.Examples.Charts
 {
 	/// <summary>
 	/// One gallery sample: the control type to show, a description and any extra parameters.
-	/// Control stays null until set from outside.
+	/// Control stays null until set from outside or made by GetControl.
 	/// </summary>
 	public class SampleTag
 	{
@@ -36,6 +36,17 @@ namespace GarteTo.Examples.Charts
 		{
 			get { return control; }
 			set { control = value; }
+		}
+
+		/// <summary>
+		/// The sample's control, created from ControlType on the first call and kept; null for a
+		/// group node.
+		/// </summary>
+		public Control GetControl()
+		{
+			if (control == null && controlType != null)
+				control = (Control)Activator.CreateInstance(controlType);
+			return control;
 		}
 
 		public object[] Parameters

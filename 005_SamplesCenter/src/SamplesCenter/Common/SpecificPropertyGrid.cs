@@ -10,20 +10,43 @@ namespace SamplesCenter.Common
 	public delegate void FilterPropertyEventHandler(object sender, FilterPropertyEvantArgs e);
 
 	/// <summary>
+	/// One property offered to the grid; a handler clears Include to leave it out.
+	/// </summary>
+	public class FilterPropertyEvantArgs : EventArgs
+	{
+		public FilterPropertyEvantArgs(PropertyDescriptor propertyDescriptor)
+		{
+			PropertyDescriptor = propertyDescriptor;
+			Include = true;
+		}
+
+		public PropertyDescriptor PropertyDescriptor { get; private set; }
+
+		public bool Include { get; set; }
+	}
+
+	/// <summary>
 	/// Property grid which shows only filtered properties.
 	/// </summary>
 	public class SpecificPropertyGrid : System.Windows.Forms.PropertyGrid
 	{
 		/// <summary>
-		/// Swaps the grid's default tab for a SpecificPropertyTab, which the event accessors below
-		/// expect to find at PropertyTabs[0].
+		/// The grid's default tab is a SpecificPropertyTab (see DefaultTabType), which the event
+		/// accessors below expect to find as the selected tab.
 		/// </summary>
 		public SpecificPropertyGrid()
 		{
-			PropertyTabs.RemoveTabType(SelectedTab.GetType());
-			PropertyTabs.AddTabType(typeof(SpecificPropertyTab), PropertyTabScope.Static);
 			this.ToolbarVisible = false;
 			this.HelpVisible = true;
+		}
+
+		/// <summary>
+		/// Makes the grid's own default tab a SpecificPropertyTab: Mono keeps its default tab in use
+		/// whatever tabs are removed or added.
+		/// </summary>
+		protected override Type DefaultTabType
+		{
+			get { return typeof(SpecificPropertyTab); }
 		}
 
 		private event FilterPropertyEventHandler filterProperty;
@@ -36,12 +59,12 @@ namespace SamplesCenter.Common
 			// Each add hooks the tab to the forwarding handler, and each remove unhooks it.
 			add
 			{
-				((SpecificPropertyTab)this.PropertyTabs[0]).FilterProperty += new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
+				((SpecificPropertyTab)this.SelectedTab).FilterProperty += new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
 				this.filterProperty += value;
 			}
 			remove
 			{
-				((SpecificPropertyTab)this.PropertyTabs[0]).FilterProperty -= new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
+				((SpecificPropertyTab)this.SelectedTab).FilterProperty -= new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
 				this.filterProperty -= value;
 			}
 		}
