@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GarteTo.Examples.Charts;
+using GarteTo.Framework.Localization;
+using GarteTo.Instrumentation.Model;
+using GarteTo.Instrumentation.Model.Specialized;
+using GarteTo.Instrumentation.Windows.Forms;
+using GarteTo.Instrumentation.Windows.Forms.Design;
+using SamplesCenter;
+using SamplesCenter.Common;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// The instrumentation samples center, run through its main form: samples are opened by
+	/// selecting their tree nodes, as a user does.
+	/// </summary>
+	public class InstrumentationTests
+	{
+		private static T Find<T>(Control parent, string name) where T : Control
+		{
+			return (T)parent.Controls.Find(name, true)[0];
+		}
+
+		private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+		{
+			foreach (TreeNode node in nodes)
+			{
+				yield return node;
+				foreach (TreeNode child in Nodes(node.Nodes))
+					yield return child;
+			}
+		}
+
+		/// <summary>
+		/// Shows the main form with a language already chosen, so no dialog opens.
+		/// </summary>
+		private static MainForm Open()
+		{
+			Language.CurrentLanguage = Language.Languages[1];
+			MainForm form = new MainForm();
+			form.Show();
+			Gui.Pump();
+			return form;
+		}
+
+		/// <summary>
+		/// Selects the first node with the text and returns the control the host panel shows.
+		/// </summary>
+		private static Control Select(MainForm form, string text)
+		{
+			TreeView tree = Find<TreeView>(form, "elementsTreeView");
+			tree.SelectedNode = Nodes(tree.Nodes).First(n => n.Text == text);
+			Gui.Pump();
+			return Find<Panel>(form, "hostPanel").Controls[0];
+		}
+
+		private static void Click(LinkLabel link)
+		{
+			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+		}
+
+		[Fact]
+		public void CenterStartsWithItsSamplesAndShowsTheFirst()
+		{
+			Gui.Run(() =>
+			{
+				Language.CurrentLanguage = Language.DefaultLanguage;
+				Gui.Answer<SelectLanguageForm>(f => ((Button)f.AcceptButton).PerformClick());
+				using (MainForm form = new MainForm())
+				{
+					form.Show();
+					Gui.Pump();
+					Assert.Equal(Language.Languages[1], Language.CurrentLanguage);
+					TreeView tree = Find<TreeView>(form, "elementsTreeView");
+					Assert.Equal(53, Nodes(tree.Nodes).Count(n => ((SampleTag)n.Tag).ControlType != null));
+					Assert.IsType<InstrumentationSamplesCenter.Instruments.CircleControls>(Find<Panel>(form, "hostPanel").Controls[0]);
+					Assert.StartsWith("This example demonstrates how to create Dial", Find<Label>(form, "descriptionLabel").Text);
+				}
+			});
+		}
+
+		[Fact]
+		public void ClockTimerSetsTheSlidersFromTheTime()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					Instrument clock = Find<Widget>(Select(form, "Compass and clock"), "widget9").Instrument;
+					Slider[] sliders = new[] { "Slider1", "Slider2", "Slider3" }.Select(n => (Slider)clock.GetByName(n)).ToArray();
+					foreach (Slider slider in sliders)
+						slider.Value = -1;
+					Gui.Pump();
+					DateTime shown = DateTime.Today.Add(new TimeSpan((int)sliders[0].Value, (int)sliders[1].Value, (int)sliders[2].Value));
+					Assert.InRange((DateTime.Now - shown).TotalSeconds, 0, 2);
+					Assert.InRange(sliders[0].Value - Math.Floor(sliders[0].Value), sliders[1].Value / 60 - 0.001, sliders[1].Value / 60 + 0.001);
+				}
+			});
+		}
+
+		[Fact]
+		public void MiscellaneousTimerStepsThePicturesAndWritesTheDigits()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					Control sample = Select(form, "Miscellaneous");
+					Instrument first = Find<Widget>(sample, "widget10").Instrument;
+					Instrument second = Find<Widget>(sample, "widget11").Instrument;
+					((PictureSet)first.GetByName("PictureSet1")).ImageIndex = 3;
+					Gui.Pump(1200);
+					Assert.Equal(0, ((PictureSet)first.GetByName("PictureSet1")).ImageIndex);
+					Assert.Equal(1, ((PictureSet)second.GetByName("PictureSet1")).ImageIndex);
+					DateTime now = DateTime.Now;
+					Assert.Equal(now.ToString("HH:mm"), ((Digits)second.GetByName("Digits1")).Text);
+					Assert.Matches("^[0-5][0-9]$", ((Digits)first.GetByName("Digits2")).Text);
+				}
+			});
+		}
+
+		[Fact]
+		public void RunDesignerEditsACopyThatOkPutsBack()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					Control sample = Select(form, "Compass and clock");
+					Widget widget = Find<Widget>(sample, "widget1");
+					Instrument shown = widget.Instrument;
+					Instrument edited = null;
+					Gui.Answer<DesignerForm>(f =>
+					{
+						edited = f.Instrument;
+						((Slider)edited.GetByName("Slider2")).Value = 99;
+						f.DialogResult = DialogResult.OK;
+					});
+					Click(Find<LinkLabel>(sample, "linkLabel1"));
+					Assert.NotSame(shown, edited);
+					Assert.NotSame(shown.GetByName("Slider2"), edited.GetByName("Slider2"));
+					Assert.Same(edited, widget.Instrument);
+					Assert.Equal(99, ((Slider)widget.Instrument.GetByName("Slider2")).Value);
+
+					Gui.Answer<DesignerForm>(f => ((Slider)f.Instrument.GetByName("Slider2")).Value = 1);
+					Click(Find<LinkLabel>(sample, "linkLabel1"));
+					Assert.Same(edited, widget.Instrument);
+					Assert.Equal(99, ((Slider)widget.Instrument.GetByName("Slider2")).Value);
+				}
+			});
+		}
+
+		[Fact]
+		public void ScaleLabelsGridLeavesOutTheFilteredProperties()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					Control sample = Select(form, "ScaleLabels");
+					SpecificPropertyGrid grid = Find<SpecificPropertyGrid>(sample, "propertyGrid1");
+					Assert.Equal("ScaleLabels1", ((ScaleLabels)grid.SelectedObject).Name);
+					GridItem root = grid.SelectedGridItem;
+					while (root.Parent != null)
+						root = root.Parent;
+					string[] shown = root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).Select(i => i.Label).ToArray();
+					Assert.Contains("Elements", shown);
+					Assert.Empty(shown.Intersect(new[] { "Name", "Visible", "Style", "BreakEventsBubbling", "RecalculateAll", "Active" }));
+					Assert.Equal(30, ((Slider)Find<IndicatorWidget>(sample, "indicatorWidget2").Instrument.GetByName("Slider1")).Value);
+				}
+			});
+		}
+
+		[Fact]
+		public void WebSampleShowsItsErrorPanelAndDisablesTheDemoLink()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					Control sample = Select(form, "Web Forms");
+					Assert.True(Find<Panel>(sample, "errorPanel").Visible);
+					Assert.StartsWith("IIS service error", Find<Label>(sample, "errorLabel").Text);
+					LinkLabel demo = Find<LinkLabel>(sample, "runWebDemoLinkLabel");
+					Click(demo);
+					Assert.False(demo.Enabled);
+				}
+			});
+		}
+
+		[Fact]
+		public void SampleWithoutContentOpensEmptyWithItsDescription()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					Control sample = Select(form, "Arc");
+					Assert.IsType<SamplesCenter.Elements.ArcControl>(sample);
+					Assert.Empty(sample.Controls);
+					Assert.StartsWith("The Arc element", Find<Label>(form, "descriptionLabel").Text);
+					// A group node has no sample: the last one stays.
+					Assert.Same(sample, Select(form, "Elements"));
+				}
+			});
+		}
+	}
+}
