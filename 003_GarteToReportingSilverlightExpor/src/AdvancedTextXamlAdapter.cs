@@ -178,9 +178,16 @@ namespace GarteTo.Reporting.Silverlight.Export
             public void NewLine(Vector startPoint, TextMetric lineMetric)
             {
                 // No LineBreak is written before the first line, so a paragraph never starts with
-                // an empty line.
+                // an empty line; the previous line's text is written before the break.
                 if (!isFirstLine)
+                {
+                    if (builder.Length > 0)
+                    {
+                        AddRun(builder.ToString(), curStyle);
+                        builder = new StringBuilder();
+                    }
                     XamlBuilder.CreateChildElement(textTag, "LineBreak");
+                }
                 isFirstLine = false;
             }
 

@@ -371,10 +371,10 @@ namespace GarteTo.Reporting.Silverlight.Export
             {
                 case LineStyle.Dash:
                     // Dash lengths are multiples of StrokeThickness.
-                    element.SetAttribute("StrokeDashArray", "1");
+                    element.SetAttribute("StrokeDashArray", "3 1");
                     break;
                 case LineStyle.Dot:
-                    element.SetAttribute("StrokeDashArray", "3 1");
+                    element.SetAttribute("StrokeDashArray", "1");
                     break;
                 case LineStyle.DashDot:
                     element.SetAttribute("StrokeDashArray", "3 1 1 1");
@@ -590,7 +590,7 @@ namespace GarteTo.Reporting.Silverlight.Export
                     radialGradientBrushElement.SetAttribute("RadiusX", ToFormattedString(radius));
                     radialGradientBrushElement.SetAttribute("RadiusY", ToFormattedString(radius));
 
-                    XmlElement gradientStopsElement = CreateChildElement(radialGradientBrushElement, string.Format("{0}.{1}", "LinearGradientBrush", "GradientStops"));
+                    XmlElement gradientStopsElement = CreateChildElement(radialGradientBrushElement, string.Format("{0}.{1}", "RadialGradientBrush", "GradientStops"));
 
                     XmlElement gradientStopElement = CreateChildElement(gradientStopsElement, "GradientStop");
                     gradientStopElement.SetAttribute("Offset", "0");
@@ -672,9 +672,9 @@ namespace GarteTo.Reporting.Silverlight.Export
                 if (linkUrl.Length > 0)
                 {
                     // A leading '#' marks an in-report anchor, which the export filter resolves to
-                    // its target.
+                    // its target by the bookmark name after the '#'.
                     if (linkUrl[0] == '#')
-                        linkUrl = exportFilter.GetAnchorControl(linkUrl);
+                        linkUrl = exportFilter.GetAnchorControl(linkUrl.Substring(1));
                 }
 
                 // A null anchor result is written as an empty Tag.

@@ -157,12 +157,11 @@ namespace GarteTo.Reporting.Silverlight.Export
         /// <param name="stream">The stream.</param>
         public void Export(Document document, IO.Stream stream, IXamlContext xamlContext)
         {
-            // Each page is written into a Canvas made from this document; the Canvas is not
-            // appended to the Grid root here.
+            // Each page is written into its own Canvas under the Grid root.
             var xml = XamlBuilder.CreateXamlDocument("Grid");
             foreach (Page page in SelectPages(document.Pages))
             {
-            	var gridTag = xml.CreateElement("Canvas");
+            	var gridTag = XamlBuilder.CreateChildElement(xml.DocumentElement, "Canvas");
                 ExportPage(gridTag, page, xamlContext, false);
             }
             XamlBuilder.SaveXamlDocument(xml, stream);
