@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace GarteTo.Examples.Olap.GroupingViaExpressions
+{
+	/// <summary>
+	/// A sample the tree names; its content is not part of these sources, so it opens empty.
+	/// </summary>
+	public class GroupingViaExpressionsControl : UserControl
+	{
+	}
+}

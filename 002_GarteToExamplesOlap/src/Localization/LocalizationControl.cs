@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace GarteTo.Examples.Olap.Localization
+{
+	/// <summary>
+	/// A sample the tree names; its content is not part of these sources, so it opens empty.
+	/// </summary>
+	public class LocalizationControl : UserControl
+	{
+	}
+}
