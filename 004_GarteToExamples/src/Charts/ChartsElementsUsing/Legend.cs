@@ -311,8 +311,10 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 			// The box starts unchecked, so this fires CheckedChanged and switches both series to
 			// show values.
 			showValuesCheckBox.Checked = true;
-			dockingTypeComboBox.SelectedItem = GarteTo.Charts.DockingType.Triple;
-			dockingStyleComboBox.SelectedItem = GarteTo.Charts.DockingStyle.TransparentVariable;
+			// The items are EnumValues in the order of the enum's names, so the index of the name
+			// selects the legend's docking.
+			dockingTypeComboBox.SelectedIndex = Array.IndexOf(Enum.GetNames(typeof(GarteTo.Charts.DockingType)), GarteTo.Charts.DockingType.Triple.ToString());
+			dockingStyleComboBox.SelectedIndex = Array.IndexOf(Enum.GetNames(typeof(GarteTo.Charts.DockingStyle)), GarteTo.Charts.DockingStyle.TransparentVariable.ToString());
 		}
 
 		/// <summary>

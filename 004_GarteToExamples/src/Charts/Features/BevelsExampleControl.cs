@@ -18,7 +18,7 @@ namespace GarteTo.Examples.Charts.Features
         private System.ComponentModel.IContainer components;
 
         private GarteTo.Charts.Windows.Forms.ChartViewer exampleChartViewer;
-        private GarteTo.Examples.Charts.Common.SpecificPropertyGrid specificPropertyGrid1;
+        private SamplesCenter.Common.SpecificPropertyGrid specificPropertyGrid1;
         private SplitContainer splitContainer1;
 
         protected override void Dispose(bool disposing)
@@ -40,7 +40,7 @@ namespace GarteTo.Examples.Charts.Features
         {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BevelsExampleControl));
 			this.exampleChartViewer = new GarteTo.Charts.Windows.Forms.ChartViewer();
-			this.specificPropertyGrid1 = new GarteTo.Examples.Charts.Common.SpecificPropertyGrid();
+			this.specificPropertyGrid1 = new SamplesCenter.Common.SpecificPropertyGrid();
 			this.splitContainer1 = new System.Windows.Forms.SplitContainer();
 			this.splitContainer1.Panel1.SuspendLayout();
 			this.splitContainer1.Panel2.SuspendLayout();
@@ -65,7 +65,7 @@ namespace GarteTo.Examples.Charts.Features
 			this.specificPropertyGrid1.Size = new System.Drawing.Size(344, 526);
 			this.specificPropertyGrid1.TabIndex = 1;
 			this.specificPropertyGrid1.ToolbarVisible = false;
-			this.specificPropertyGrid1.FilterProperty += new GarteTo.Examples.Charts.Common.FilterPropertyEventHandler(this.specificPropertyGrid1_FilterProperty);
+			this.specificPropertyGrid1.FilterProperty += new SamplesCenter.Common.FilterPropertyEventHandler(this.specificPropertyGrid1_FilterProperty);
 			// 
 			// splitContainer1
 			// 

@@ -1,0 +1,310 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ChartSamplesCenter;
+using GarteTo.Charts;
+using GarteTo.Charts.Design;
+using GarteTo.Charts.Windows.Forms;
+using GarteTo.Examples.Charts;
+using GarteTo.Framework.Localization;
+using Xunit;
+
+namespace Tests
+{
+	using Chart = GarteTo.Charts.Chart;
+
+	/// <summary>
+	/// Runs the chart samples center and its samples as a user does: the samples are opened from
+	/// the center's tree and worked through their own controls.
+	/// </summary>
+	public class ChartTests
+	{
+		private static IEnumerable<T> All<T>(Control root) where T : Control
+		{
+			foreach (Control child in root.Controls)
+			{
+				if (child is T)
+					yield return (T)child;
+				foreach (T inner in All<T>(child))
+					yield return inner;
+			}
+		}
+
+		private static T Named<T>(Control root, string name) where T : Control
+		{
+			return (T)root.Controls.Find(name, true).Single();
+		}
+
+		private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+		{
+			return nodes.Cast<TreeNode>().SelectMany(node => new[] { node }.Concat(Nodes(node.Nodes)));
+		}
+
+		/// <summary>
+		/// Starts the center with the language already chosen, and opens the sample at the path.
+		/// </summary>
+		private static void WithSample(string path, Action<MainForm, Control, Chart> test)
+		{
+			Language.CurrentLanguage = Language.Languages[1];
+			using (MainForm form = new MainForm())
+			{
+				form.Show();
+				TreeView tree = All<TreeView>(form).Single();
+				TreeNode node = null;
+				TreeNodeCollection nodes = tree.Nodes;
+				foreach (string part in path.Split('/'))
+				{
+					node = nodes[part];
+					nodes = node.Nodes;
+				}
+				tree.SelectedNode = node;
+				Gui.Pump();
+				Control sample = ((SampleTag)node.Tag).Control;
+				ChartViewer viewer = All<ChartViewer>(sample).First();
+				test(form, sample, viewer.Chart);
+			}
+		}
+
+		private static void Select(ComboBox comboBox, string name)
+		{
+			comboBox.SelectedIndex = comboBox.Items.Cast<EnumValue>().ToList().FindIndex(item => item.Name == name);
+		}
+
+		/// <summary>
+		/// Types the path into the next file dialog and accepts it.
+		/// </summary>
+		private static void AnswerFile(string path)
+		{
+			Gui.Answer<Form>(dialog =>
+			{
+				All<ComboBox>(dialog).First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				((Button)dialog.AcceptButton).PerformClick();
+			});
+		}
+
+		[Fact]
+		public void CenterStartsAndListsEverySample()
+		{
+			Gui.Run(() =>
+			{
+				Language.CurrentLanguage = Language.DefaultLanguage;
+				bool asked = false;
+				Gui.Answer<SelectLanguageForm>(dialog => { asked = true; dialog.DialogResult = DialogResult.OK; });
+				using (MainForm form = new MainForm())
+				{
+					form.Show();
+					Gui.Pump();
+					TreeView tree = All<TreeView>(form).Single();
+					List<Type> listed = Nodes(tree.Nodes).Select(node => ((SampleTag)node.Tag).ControlType).Where(type => type != null).ToList();
+					List<Type> samples = typeof(BaseUserControl).Assembly.GetTypes().Where(type => type.IsSubclassOf(typeof(BaseUserControl))).ToList();
+					Assert.True(asked);
+					Assert.Equal(samples.Count + 1, listed.Count);
+					Assert.Empty(samples.Except(listed));
+					Assert.Contains(typeof(global::Chart.SamplesCenter.WebForm.WebChartSampleControl), listed);
+					Assert.Equal(148, listed.Count(type => type.Namespace.StartsWith("GarteTo.Examples.ChartTypes.")));
+					Assert.Equal("AxisExample", tree.SelectedNode.Text);
+					Assert.IsType<GarteTo.Examples.Charts.ChartsElementsUsing.AxisExample>(((SampleTag)tree.SelectedNode.Tag).Control);
+				}
+			});
+		}
+
+		[Fact]
+		public void ChartTypeSampleOpensItsDesigner()
+		{
+			Gui.Run(() => WithSample("ChartTypes/Area/Aqua", (form, sample, chart) =>
+			{
+				Assert.IsType<GarteTo.Examples.ChartTypes.Area.Aqua>(sample);
+				bool opened = false;
+				Gui.Answer<ChartDesignerForm>(designer => opened = true);
+				Button designerButton = All<Button>(form).Single(button => button.Text == "Designer");
+				Assert.True(designerButton.Enabled);
+				designerButton.PerformClick();
+				Assert.True(opened);
+			}));
+		}
+
+		[Fact]
+		public void AxisHandlersChangeTheAxes()
+		{
+			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/AxisExample", (form, sample, chart) =>
+			{
+				Axis x = (Axis)chart.GetByName("AxisX"), y = (Axis)chart.GetByName("AxisY");
+				Assert.Equal(30, ((Series)chart.GetByName("Series1")).Values.Count);
+				Named<TrackBar>(sample, "trackBarY").Value = 40;
+				Assert.Equal(40, x.CrossValue.Value);
+				Named<CheckBox>(sample, "invertXCheckBox").Checked = true;
+				Assert.True(x.Reverse);
+				Named<CheckBox>(sample, "reverseAxisCheckBox").Checked = true;
+				Assert.Equal(AxisDirection.ToTop, x.Direction);
+				Assert.Equal(AxisDirection.ToRight, y.Direction);
+				Named<TrackBar>(sample, "trackBarY").Value = 20;
+				Assert.Equal(20, y.CrossValue.Value);
+			}));
+		}
+
+		[Fact]
+		public void LegendShowsItsDockingAndHandlersChangeIt()
+		{
+			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/Legend", (form, sample, chart) =>
+			{
+				GarteTo.Charts.Legend legend = (GarteTo.Charts.Legend)chart.GetByName("Legend1");
+				ComboBox dockingType = Named<ComboBox>(sample, "dockingTypeComboBox");
+				Assert.Equal(DockingType.Triple, legend.DockingType);
+				Assert.Equal(DockingStyle.TransparentVariable, legend.DockingStyle);
+				Assert.Equal("Triple", ((EnumValue)dockingType.SelectedItem).Name);
+				Select(dockingType, "Left");
+				Assert.Equal(DockingType.Left, legend.DockingType);
+				Named<NumericUpDown>(sample, "columnsCountNumericUpDown").Value = 3;
+				Assert.Equal(3, legend.ColumnsCount);
+				Assert.Equal(DisplayingInLegendType.ValueName, ((Series)chart.GetByName("Series2")).DisplayingInLegendType);
+				Named<CheckBox>(sample, "showValuesCheckBox").Checked = false;
+				Assert.Equal(DisplayingInLegendType.NameOnly, ((Series)chart.GetByName("Series1")).DisplayingInLegendType);
+			}));
+		}
+
+		[Fact]
+		public void TicksHandlersChangeTheTicks()
+		{
+			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/TicksExample", (form, sample, chart) =>
+			{
+				Ticks ticks = (Ticks)chart.GetByName("Ticks1");
+				Assert.Equal(5, ticks.SubDivisions);
+				Assert.Equal(35, ticks.Length);
+				Assert.Equal(20, ticks.SubLength);
+				Named<NumericUpDown>(sample, "stepNumericUpDown").Value = 10;
+				Assert.Equal(10, ticks.Step.Value);
+				Assert.Equal(SmartValueKind.Absolute, ticks.Step.Kind);
+			}));
+		}
+
+		[Fact]
+		public void TitleHandlersChangeTheTitle()
+		{
+			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/TitleExample", (form, sample, chart) =>
+			{
+				Title title = (Title)chart.GetByName("Title1");
+				Select(Named<ComboBox>(sample, "dockComboBox"), "Bottom");
+				Assert.Equal(DockingType.Bottom, title.DockingType);
+				Select(Named<ComboBox>(sample, "alignmentComboBox"), "Far");
+				Assert.Equal(StringAlignment.Far, title.Alignment);
+				Named<NumericUpDown>(sample, "angleNumericUpDown").Value = 45;
+				Assert.Equal(45, title.TextAngle);
+			}));
+		}
+
+		[Fact]
+		public void ValueLabelsHandlersChangeTheLabels()
+		{
+			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/ValueLabelsExample", (form, sample, chart) =>
+			{
+				ValueLabels labels = (ValueLabels)chart.GetByName("ValueLabels1");
+				Series series = (Series)chart.GetByName("Series1");
+				Select(Named<ComboBox>(sample, "positionComboBox"), "Center");
+				Assert.Equal(LabelsPosition.Center, labels.Position);
+				Named<NumericUpDown>(sample, "distanceNumericUpDown").Value = 30;
+				Assert.Equal(30, labels.Distance);
+				Named<NumericUpDown>(sample, "angleNumericUpDown").Value = 90;
+				Assert.Equal(90, labels.Angle);
+				Assert.Equal("-5", labels.GetText(series.Values[1]));
+				Named<CheckBox>(sample, "formulaCheckBox").Checked = true;
+				Assert.Equal("1 ; -5", labels.GetText(series.Values[1]));
+			}));
+		}
+
+		[Fact]
+		public void BadFormulaReachesTheSamplesMessage()
+		{
+			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/ValueLabelsExample", (form, sample, chart) =>
+			{
+				ValueLabels labels = (ValueLabels)chart.GetByName("ValueLabels1");
+				Named<CheckBox>(sample, "formulaCheckBox").Checked = true;
+				string caption = null;
+				Gui.Answer<Form>(message => caption = message.Text);
+				Named<TextBox>(sample, "formulaTextBox").Text = "Argument + Value";
+				Named<Button>(sample, "formulaOKbutton").PerformClick();
+				Assert.Equal(typeof(FormatException).ToString(), caption);
+				Assert.Equal("Argument & ' ; ' & Value", labels.Formula);
+			}));
+		}
+
+		[Fact]
+		public void AggregateDataSourceGridEditsReachTheChart()
+		{
+			Gui.Run(() => WithSample("Charts/DataSources/AggregateDataSource", (form, sample, chart) =>
+			{
+				Series series = (Series)chart.GetByName("Series1");
+				DataTable table = (DataTable)All<DataGrid>(sample).Single().DataSource;
+				Assert.Equal(new double[] { 4, 7, 2, 6, 3 }, series.Values.Select(v => v.Value));
+				table.Rows[0]["Value"] = 10.0;
+				table.Rows.Add("C", 5.0);
+				Assert.Equal(new double[] { 10, 7, 2, 6, 3, 5 }, series.Values.Select(v => v.Value));
+				Assert.Equal("C", series.Values[5].Argument);
+			}));
+		}
+
+		[Fact]
+		public void SortingOrdersTheSeries()
+		{
+			Gui.Run(() => WithSample("Charts/DataSources/SortingExample", (form, sample, chart) =>
+			{
+				Series series = (Series)chart.GetByName("Series1");
+				Select(Named<ComboBox>(sample, "valuesComboBox"), "Descending");
+				Assert.Equal(new double[] { 7, 7, 6, 4, 3, 2 }, series.Points.Select(v => v.Value));
+				Select(Named<ComboBox>(sample, "seriesSortComboBox"), "Ascending");
+				Assert.Equal(new[] { "B", "A", "D", "E", "C", "F" }, series.Points.Select(v => (string)v.Argument));
+			}));
+		}
+
+		[Fact]
+		public void BevelGridShowsOnlyBevelProperties()
+		{
+			Gui.Run(() => WithSample("Charts/Features/BevelsExampleControl", (form, sample, chart) =>
+			{
+				PropertyGrid grid = All<PropertyGrid>(sample).Single();
+				GridItem root = grid.SelectedGridItem;
+				while (root.Parent != null)
+					root = root.Parent;
+				List<string> shown = root.GridItems.Cast<GridItem>().SelectMany(category => category.GridItems.Cast<GridItem>()).Select(item => item.Label).ToList();
+				Assert.Equal(new[] { "Bevel" }, shown);
+			}));
+		}
+
+		[Fact]
+		public void ImageExportWritesAFile()
+		{
+			string path = Path.Combine(Path.GetTempPath(), "chart-" + Guid.NewGuid().ToString("N") + ".png");
+			Gui.Run(() => WithSample("Charts/Features/PrintAndExport", (form, sample, chart) =>
+			{
+				AnswerFile(path);
+				All<Button>(sample).Single(button => button.Text == "Export").PerformClick();
+			}));
+			using (Image image = Image.FromFile(path))
+				Assert.True(image.Width > 100);
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void SaveThenOpenGivesBackTheChart()
+		{
+			string path = Path.Combine(Path.GetTempPath(), "chart-" + Guid.NewGuid().ToString("N") + ".xml");
+			Gui.Run(() => WithSample("Charts/Features/Serialization", (form, sample, chart) =>
+			{
+				AnswerFile(path);
+				All<Button>(sample).Single(button => button.Text == "Save").PerformClick();
+				((Title)chart.GetByName("Title1")).Text = "Changed";
+				AnswerFile(path);
+				All<Button>(sample).Single(button => button.Text == "Open").PerformClick();
+				Chart opened = All<ChartViewer>(sample).Single().Chart;
+				Assert.NotSame(chart, opened);
+				Assert.Equal("Save and open", ((Title)opened.GetByName("Title1")).Text);
+				Assert.Equal(11, ((Series)opened.GetByName("Series1")).Values.Count);
+				Assert.Equal("getYear(Date)", ((Series)opened.GetByName("Series1")).Bindings[0].PropertyName);
+			}));
+			File.Delete(path);
+		}
+	}
+}
