@@ -1,9 +1,10 @@
 // Stand-in for the unavailable component suite: data source objects by name.
+using System.Collections;
 using System.Collections.Generic;
 
 namespace GarteTo.Reporting.Components
 {
-	public class ObjectPointerCollection
+	public class ObjectPointerCollection : IEnumerable<KeyValuePair<string, object>>
 	{
 		private readonly Dictionary<string, object> objects = new Dictionary<string, object>();
 
@@ -13,6 +14,9 @@ namespace GarteTo.Reporting.Components
 				this.objects[names[i]] = objects[i];
 		}
 
+		/// <summary>
+		/// The object of that name, or null.
+		/// </summary>
 		public object this[string name]
 		{
 			get
@@ -21,6 +25,16 @@ namespace GarteTo.Reporting.Components
 				objects.TryGetValue(name, out value);
 				return value;
 			}
+		}
+
+		public IEnumerator<KeyValuePair<string, object>> GetEnumerator()
+		{
+			return objects.GetEnumerator();
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
 		}
 	}
 }

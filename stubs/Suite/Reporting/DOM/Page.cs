@@ -11,8 +11,14 @@ namespace GarteTo.Reporting.DOM
 			Controls = new ReportControlCollection(this);
 		}
 
+		public string Name { get; set; }
 		public Vector Size { get; set; } = new Vector(21, 29.7).ConvertUnits(Unit.Centimeter, Unit.InternalUnit);
 		public ReportControlCollection Controls { get; }
 		public Document Document { get; internal set; }
+
+		public override string ToString()
+		{
+			return Name ?? "Page";
+		}
 	}
 }

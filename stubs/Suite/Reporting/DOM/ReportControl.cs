@@ -1,5 +1,8 @@
 // Stand-in for the unavailable component suite: an element of a report page; location and size
-// in internal units (1/300 inch).
+// in internal units (1/300 inch), relative to its parent. Its data bindings set its properties
+// when a report is rendered.
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using GarteTo.Framework.Drawing;
 
@@ -7,6 +10,25 @@ namespace GarteTo.Reporting.DOM
 {
 	public class ReportControl
 	{
+		private static readonly List<Type> registeredTypes = new List<Type>();
+
+		/// <summary>
+		/// Makes a control type of the program's own known to the templates.
+		/// </summary>
+		public static void RegisterControlType(Type type)
+		{
+			if (!registeredTypes.Contains(type))
+				registeredTypes.Add(type);
+		}
+
+		public static IList<Type> RegisteredTypes
+		{
+			get { return registeredTypes.AsReadOnly(); }
+		}
+
+		public string Name { get; set; }
+		public bool Visible { get; set; } = true;
+		public ReportDataBindingCollection DataBindings { get; } = new ReportDataBindingCollection();
 		public Vector Location { get; set; }
 		public Vector Size { get; set; }
 
@@ -22,6 +44,20 @@ namespace GarteTo.Reporting.DOM
 		public string Hyperlink { get; set; }
 		public string ToolTip { get; set; }
 		public Page Page { get; internal set; }
+		public Band Parent { get; internal set; }
+
+		/// <summary>
+		/// A copy of this control that shares its bindings, as the renderer places it on a page.
+		/// </summary>
+		public ReportControl CloneControl()
+		{
+			return (ReportControl)MemberwiseClone();
+		}
+
+		public override string ToString()
+		{
+			return (Name ?? "") + " (" + GetType().Name + ")";
+		}
 
 		/// <summary>
 		/// Paints a plain picture of the control, a frame and its kind, with the origin at the

@@ -15,6 +15,8 @@ namespace GarteTo.Reporting.Export
 
 		public abstract ExportFilterFactory GetFactory();
 
+		public ExtraParameters ExtraParameters { get; set; } = new ExtraParameters();
+
 		/// <summary>
 		/// Writes the document to the named file.
 		/// </summary>

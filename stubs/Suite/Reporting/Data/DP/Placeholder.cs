@@ -1,0 +1,8 @@
+// Stand-in for the unavailable component suite: makes the namespace that a sample names in a
+// using line exist.
+namespace GarteTo.Reporting.Data.DP
+{
+	internal class Placeholder
+	{
+	}
+}
