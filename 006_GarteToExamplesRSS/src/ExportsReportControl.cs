@@ -37,6 +37,18 @@ namespace GarteTo.Examples.RSS
 
         #endregion
 
+        /// <summary>
+        /// Opens the file in the program associated with its type: through the shell on Windows,
+        /// through xdg-open elsewhere (Mono's shell start runs only programs).
+        /// </summary>
+        private static void OpenFile(string file)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                Process.Start(file);
+            else
+                Process.Start("xdg-open", "\"" + file + "\"");
+        }
+
         private void excelButton_Click(object sender, EventArgs e)
         {
             string outFile = Path.Combine(tempPath, "Excel.xls");
@@ -51,7 +63,7 @@ namespace GarteTo.Examples.RSS
             {
                 // Process.Start with a document path opens it in the application associated with
                 // its extension.
-                Process.Start(outFile);
+                OpenFile(outFile);
             }
         }
 
@@ -64,7 +76,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                Process.Start(outFile);
+                OpenFile(outFile);
             }
         }
 
@@ -77,7 +89,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                Process.Start(outFile);
+                OpenFile(outFile);
             }
         }
 
@@ -96,7 +108,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                Process.Start(outFile);
+                OpenFile(outFile);
             }
         }
 
@@ -109,7 +121,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                Process.Start(outFile);
+                OpenFile(outFile);
             }
         }
 
@@ -127,7 +139,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                Process.Start(outFileReal);
+                OpenFile(outFileReal);
             }
         }
 
@@ -140,7 +152,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                Process.Start(outFile);
+                OpenFile(outFile);
             }
         }
 
@@ -157,7 +169,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                Process.Start(outFileReal);
+                OpenFile(outFileReal);
             }
         }
 
@@ -172,7 +184,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                Process.Start(outFileReal);
+                OpenFile(outFileReal);
             }
         }
 
@@ -187,7 +199,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                Process.Start(outFileReal);
+                OpenFile(outFileReal);
             }
         }
 
@@ -202,7 +214,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                Process.Start(outFileReal);
+                OpenFile(outFileReal);
             }
         }
 
@@ -217,7 +229,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                Process.Start(outFile);
+                OpenFile(outFile);
             }
         }
 
@@ -234,7 +246,7 @@ namespace GarteTo.Examples.RSS
             
             if (File.Exists(outFile))
             {
-                Process.Start(outFile);
+                OpenFile(outFile);
             }
         }
     }

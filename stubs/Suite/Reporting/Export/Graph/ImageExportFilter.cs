@@ -52,7 +52,7 @@ namespace GarteTo.Reporting.Export.Graph
 		protected Bitmap PaintPage(Page page)
 		{
 			float scale = ImageResolution * (float)Unit.Convert(1, Unit.InternalUnit, Unit.Pixel) / 96f;
-			Bitmap picture = new Bitmap((int)(page.Size.Width * scale), (int)(page.Size.Height * scale));
+			Bitmap picture = new Bitmap((int)System.Math.Round(page.Size.Width * scale), (int)System.Math.Round(page.Size.Height * scale));
 			picture.SetResolution(ImageResolution, ImageResolution);
 			using (Graphics graphics = Graphics.FromImage(picture))
 				PagePainter.Paint(graphics, page, scale);

@@ -19,6 +19,7 @@ namespace GarteTo.Reporting.Export.Graph
 		{
 			ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(encoder => encoder.FormatID == ImageFormat.Tiff.Guid);
 			Bitmap first = null;
+			bool framesAdded = false;
 			using (EncoderParameters parameters = new EncoderParameters(1))
 			{
 				foreach (Page page in SelectPages(document.Pages))
@@ -33,14 +34,16 @@ namespace GarteTo.Reporting.Export.Graph
 					}
 					parameters.Param[0] = new EncoderParameter(Encoder.SaveFlag, (long)EncoderValue.FrameDimensionPage);
 					first.SaveAdd(picture, parameters);
+					framesAdded = true;
 					picture.Dispose();
 				}
-				if (first != null)
+				if (framesAdded)
 				{
 					parameters.Param[0] = new EncoderParameter(Encoder.SaveFlag, (long)EncoderValue.Flush);
 					first.SaveAdd(parameters);
-					first.Dispose();
 				}
+				if (first != null)
+					first.Dispose();
 			}
 		}
 	}
