@@ -21,7 +21,7 @@ namespace GarteTo.Reporting.DOM
 				registeredTypes.Add(type);
 		}
 
-		public static IList<Type> RegisteredTypes
+		internal static IList<Type> RegisteredTypes
 		{
 			get { return registeredTypes.AsReadOnly(); }
 		}

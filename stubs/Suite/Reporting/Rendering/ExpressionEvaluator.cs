@@ -10,7 +10,7 @@ using GarteTo.Reporting.DOM;
 
 namespace GarteTo.Reporting.Rendering
 {
-	public class ExpressionEvaluator
+	internal class ExpressionEvaluator
 	{
 		public Dictionary<string, DataRow> Rows { get; } = new Dictionary<string, DataRow>();
 		public ParameterCollection Parameters { get; } = new ParameterCollection();

@@ -15,7 +15,7 @@ using GarteTo.Reporting.DOM;
 
 namespace GarteTo.Reporting.Rendering
 {
-	public class ReportRenderer
+	internal class ReportRenderer
 	{
 		private readonly ReportSlot slot;
 		private readonly ExpressionEvaluator evaluator = new ExpressionEvaluator();
