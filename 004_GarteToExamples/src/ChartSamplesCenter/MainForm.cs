@@ -117,7 +117,7 @@ namespace ChartSamplesCenter
 						Language.CurrentLanguage.GetString("Chart.SamplesCenter", group + "Description", "Samples of the group " + group + "."));
 				}
 				AddNode(type.Name, type, parent, Language.CurrentLanguage.GetString("Chart.SamplesCenter", GroupPath(type) + "." + type.Name + "Description",
-					"The " + type.Name + " sample of " + GroupPath(type).Replace('.', ' ') + ". Designer opens its chart in the designer."));
+					"The " + type.Name + " sample of " + GroupPath(type).Replace('.', ' ') + "." + (type.IsSubclassOf(typeof(BaseUserControl)) ? " Designer opens its chart in the designer." : "")));
 			}
 			treeView1.ExpandAll();
 			treeView1.EndUpdate();

@@ -125,7 +125,14 @@ namespace GarteTo.Charts.Windows.Forms
 				document.PrintPage += (sender, e) => ChartPainter.Paint(e.Graphics, e.MarginBounds, chart, Font);
 				dialog.Document = document;
 				if (dialog.ShowDialog(FindForm()) == DialogResult.OK)
-					document.Print();
+					try
+					{
+						document.Print();
+					}
+					catch (InvalidPrinterException e)
+					{
+						MessageBox.Show(FindForm(), e.Message, "Print");
+					}
 			}
 		}
 
