@@ -94,7 +94,7 @@ namespace GarteTo.Charts.Windows.Forms
 				}
 		}
 
-		public Bitmap GetImage()
+		private Bitmap GetImage()
 		{
 			Bitmap image = new Bitmap(Math.Max(1, Width), Math.Max(1, Height));
 			using (Graphics g = Graphics.FromImage(image))
