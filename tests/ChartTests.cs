@@ -12,6 +12,7 @@ using GarteTo.Charts.Windows.Forms;
 using GarteTo.Examples.Charts;
 using GarteTo.Framework.Localization;
 using Xunit;
+using static Tests.Gui;
 
 namespace Tests
 {
@@ -32,16 +33,6 @@ namespace Tests
 				foreach (T inner in All<T>(child))
 					yield return inner;
 			}
-		}
-
-		private static T Named<T>(Control root, string name) where T : Control
-		{
-			return (T)root.Controls.Find(name, true).Single();
-		}
-
-		private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
-		{
-			return nodes.Cast<TreeNode>().SelectMany(node => new[] { node }.Concat(Nodes(node.Nodes)));
 		}
 
 		/// <summary>
@@ -134,14 +125,14 @@ namespace Tests
 			{
 				Axis x = (Axis)chart.GetByName("AxisX"), y = (Axis)chart.GetByName("AxisY");
 				Assert.Equal(30, ((Series)chart.GetByName("Series1")).Values.Count);
-				Named<TrackBar>(sample, "trackBarY").Value = 40;
+				Find<TrackBar>(sample, "trackBarY").Value = 40;
 				Assert.Equal(40, x.CrossValue.Value);
-				Named<CheckBox>(sample, "invertXCheckBox").Checked = true;
+				Find<CheckBox>(sample, "invertXCheckBox").Checked = true;
 				Assert.True(x.Reverse);
-				Named<CheckBox>(sample, "reverseAxisCheckBox").Checked = true;
+				Find<CheckBox>(sample, "reverseAxisCheckBox").Checked = true;
 				Assert.Equal(AxisDirection.ToTop, x.Direction);
 				Assert.Equal(AxisDirection.ToRight, y.Direction);
-				Named<TrackBar>(sample, "trackBarY").Value = 20;
+				Find<TrackBar>(sample, "trackBarY").Value = 20;
 				Assert.Equal(20, y.CrossValue.Value);
 			}));
 		}
@@ -152,16 +143,16 @@ namespace Tests
 			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/Legend", (form, sample, chart) =>
 			{
 				GarteTo.Charts.Legend legend = (GarteTo.Charts.Legend)chart.GetByName("Legend1");
-				ComboBox dockingType = Named<ComboBox>(sample, "dockingTypeComboBox");
+				ComboBox dockingType = Find<ComboBox>(sample, "dockingTypeComboBox");
 				Assert.Equal(DockingType.Triple, legend.DockingType);
 				Assert.Equal(DockingStyle.TransparentVariable, legend.DockingStyle);
 				Assert.Equal("Triple", ((EnumValue)dockingType.SelectedItem).Name);
 				Select(dockingType, "Left");
 				Assert.Equal(DockingType.Left, legend.DockingType);
-				Named<NumericUpDown>(sample, "columnsCountNumericUpDown").Value = 3;
+				Find<NumericUpDown>(sample, "columnsCountNumericUpDown").Value = 3;
 				Assert.Equal(3, legend.ColumnsCount);
 				Assert.Equal(DisplayingInLegendType.ValueName, ((Series)chart.GetByName("Series2")).DisplayingInLegendType);
-				Named<CheckBox>(sample, "showValuesCheckBox").Checked = false;
+				Find<CheckBox>(sample, "showValuesCheckBox").Checked = false;
 				Assert.Equal(DisplayingInLegendType.NameOnly, ((Series)chart.GetByName("Series1")).DisplayingInLegendType);
 			}));
 		}
@@ -175,7 +166,7 @@ namespace Tests
 				Assert.Equal(5, ticks.SubDivisions);
 				Assert.Equal(35, ticks.Length);
 				Assert.Equal(20, ticks.SubLength);
-				Named<NumericUpDown>(sample, "stepNumericUpDown").Value = 10;
+				Find<NumericUpDown>(sample, "stepNumericUpDown").Value = 10;
 				Assert.Equal(10, ticks.Step.Value);
 				Assert.Equal(SmartValueKind.Absolute, ticks.Step.Kind);
 			}));
@@ -187,11 +178,11 @@ namespace Tests
 			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/TitleExample", (form, sample, chart) =>
 			{
 				Title title = (Title)chart.GetByName("Title1");
-				Select(Named<ComboBox>(sample, "dockComboBox"), "Bottom");
+				Select(Find<ComboBox>(sample, "dockComboBox"), "Bottom");
 				Assert.Equal(DockingType.Bottom, title.DockingType);
-				Select(Named<ComboBox>(sample, "alignmentComboBox"), "Far");
+				Select(Find<ComboBox>(sample, "alignmentComboBox"), "Far");
 				Assert.Equal(StringAlignment.Far, title.Alignment);
-				Named<NumericUpDown>(sample, "angleNumericUpDown").Value = 45;
+				Find<NumericUpDown>(sample, "angleNumericUpDown").Value = 45;
 				Assert.Equal(45, title.TextAngle);
 			}));
 		}
@@ -203,14 +194,14 @@ namespace Tests
 			{
 				ValueLabels labels = (ValueLabels)chart.GetByName("ValueLabels1");
 				Series series = (Series)chart.GetByName("Series1");
-				Select(Named<ComboBox>(sample, "positionComboBox"), "Center");
+				Select(Find<ComboBox>(sample, "positionComboBox"), "Center");
 				Assert.Equal(LabelsPosition.Center, labels.Position);
-				Named<NumericUpDown>(sample, "distanceNumericUpDown").Value = 30;
+				Find<NumericUpDown>(sample, "distanceNumericUpDown").Value = 30;
 				Assert.Equal(30, labels.Distance);
-				Named<NumericUpDown>(sample, "angleNumericUpDown").Value = 90;
+				Find<NumericUpDown>(sample, "angleNumericUpDown").Value = 90;
 				Assert.Equal(90, labels.Angle);
 				Assert.Equal("-5", labels.GetText(series.Values[1]));
-				Named<CheckBox>(sample, "formulaCheckBox").Checked = true;
+				Find<CheckBox>(sample, "formulaCheckBox").Checked = true;
 				Assert.Equal("1 ; -5", labels.GetText(series.Values[1]));
 			}));
 		}
@@ -221,11 +212,11 @@ namespace Tests
 			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/ValueLabelsExample", (form, sample, chart) =>
 			{
 				ValueLabels labels = (ValueLabels)chart.GetByName("ValueLabels1");
-				Named<CheckBox>(sample, "formulaCheckBox").Checked = true;
+				Find<CheckBox>(sample, "formulaCheckBox").Checked = true;
 				string caption = null;
 				Gui.Answer<Form>(message => caption = message.Text);
-				Named<TextBox>(sample, "formulaTextBox").Text = "Argument + Value";
-				Named<Button>(sample, "formulaOKbutton").PerformClick();
+				Find<TextBox>(sample, "formulaTextBox").Text = "Argument + Value";
+				Find<Button>(sample, "formulaOKbutton").PerformClick();
 				Assert.Equal(typeof(FormatException).ToString(), caption);
 				Assert.Equal("Argument & ' ; ' & Value", labels.Formula);
 			}));
@@ -252,9 +243,9 @@ namespace Tests
 			Gui.Run(() => WithSample("Charts/DataSources/SortingExample", (form, sample, chart) =>
 			{
 				Series series = (Series)chart.GetByName("Series1");
-				Select(Named<ComboBox>(sample, "valuesComboBox"), "Descending");
+				Select(Find<ComboBox>(sample, "valuesComboBox"), "Descending");
 				Assert.Equal(new double[] { 7, 7, 6, 4, 3, 2 }, series.Points.Select(v => v.Value));
-				Select(Named<ComboBox>(sample, "seriesSortComboBox"), "Ascending");
+				Select(Find<ComboBox>(sample, "seriesSortComboBox"), "Ascending");
 				Assert.Equal(new[] { "B", "A", "D", "E", "C", "F" }, series.Points.Select(v => (string)v.Argument));
 			}));
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -50,6 +51,29 @@ namespace Tests
 				try { work(); }
 				catch (Exception e) { failure = e; }
 				done.Set();
+			}
+		}
+
+		/// <summary>
+		/// The one control of that name under the parent, at any depth.
+		/// </summary>
+		public static T Find<T>(Control parent, string name) where T : Control
+		{
+			Control[] found = parent.Controls.Find(name, true);
+			Assert.Single(found);
+			return (T)found[0];
+		}
+
+		/// <summary>
+		/// Every node of the tree, parents before their children.
+		/// </summary>
+		public static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+		{
+			foreach (TreeNode node in nodes)
+			{
+				yield return node;
+				foreach (TreeNode child in Nodes(node.Nodes))
+					yield return child;
 			}
 		}
 

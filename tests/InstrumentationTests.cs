@@ -12,6 +12,7 @@ using GarteTo.Instrumentation.Windows.Forms.Design;
 using SamplesCenter;
 using SamplesCenter.Common;
 using Xunit;
+using static Tests.Gui;
 
 namespace Tests
 {
@@ -21,21 +22,6 @@ namespace Tests
 	/// </summary>
 	public class InstrumentationTests
 	{
-		private static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true)[0];
-		}
-
-		private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
-		{
-			foreach (TreeNode node in nodes)
-			{
-				yield return node;
-				foreach (TreeNode child in Nodes(node.Nodes))
-					yield return child;
-			}
-		}
-
 		/// <summary>
 		/// Shows the main form with a language already chosen, so no dialog opens.
 		/// </summary>

@@ -11,6 +11,7 @@ using GarteTo.Framework.Localization;
 using GarteTo.Olap;
 using NPOI.HSSF.UserModel;
 using Xunit;
+using static Tests.Gui;
 
 namespace Tests
 {
@@ -20,11 +21,6 @@ namespace Tests
 	/// </summary>
 	public class OlapTests
 	{
-		private static T Find<T>(Control form, string name) where T : Control
-		{
-			return (T)form.Controls.Find(name, true).Single();
-		}
-
 		private static void AnswerLanguage()
 		{
 			Gui.Answer<SelectLanguageForm>(f => f.Controls.OfType<Button>().Single(b => b.DialogResult == DialogResult.OK).PerformClick());

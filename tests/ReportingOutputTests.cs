@@ -7,6 +7,7 @@ using GarteTo.Examples.RSS;
 using GarteTo.Reporting.Components;
 using GarteTo.Reporting.Designer;
 using Xunit;
+using static Tests.Gui;
 using static Tests.ReportingTests;
 
 namespace Tests

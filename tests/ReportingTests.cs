@@ -11,6 +11,7 @@ using GarteTo.Reporting.Designer;
 using GarteTo.Reporting.DOM;
 using GarteTo.Reporting.View;
 using Xunit;
+using static Tests.Gui;
 using TextBox = GarteTo.Reporting.DOM.TextBox;
 
 namespace Tests
@@ -21,24 +22,9 @@ namespace Tests
 	/// </summary>
 	public class ReportingTests
 	{
-		internal static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true)[0];
-		}
-
 		internal static T Field<T>(object owner, string name)
 		{
 			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-		}
-
-		internal static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
-		{
-			foreach (TreeNode node in nodes)
-			{
-				yield return node;
-				foreach (TreeNode child in Nodes(node.Nodes))
-					yield return child;
-			}
 		}
 
 		/// <summary>
