@@ -14,19 +14,7 @@ namespace GarteTo.Charts.Design
 
 		public ChartDesignerForm(Chart chart)
 		{
-			Text = "Chart designer";
-			Size = new Size(720, 520);
-			StartPosition = FormStartPosition.CenterParent;
-			Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Right };
-			Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
-			Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 30, Padding = new Padding(3) };
-			buttons.Controls.Add(ok);
-			buttons.Controls.Add(cancel);
-			Controls.Add(grid);
-			Controls.Add(elements);
-			Controls.Add(buttons);
-			AcceptButton = ok;
-			CancelButton = cancel;
+			GarteTo.Framework.Dialogs.Lay(this, "Chart designer", new Size(700, 480), grid, elements);
 			elements.Format += (sender, e) => e.Value = e.ListItem.GetType().Name + " " + ((Element)e.ListItem).Name;
 			elements.SelectedIndexChanged += (sender, e) => grid.SelectedObject = elements.SelectedItem;
 			elements.Items.Add(chart);

@@ -11,20 +11,11 @@ namespace GarteTo.Reporting.Designer
 	{
 		public TemplateDesignerForm(ReportSlot slot, Document template)
 		{
-			Text = "Report designer";
-			ClientSize = new Size(900, 600);
-			StartPosition = FormStartPosition.CenterParent;
 			Designer = new ReportDesigner { Dock = DockStyle.Fill };
 			SplitContainer panels = new SplitContainer { Dock = DockStyle.Left, Width = 260, Orientation = Orientation.Horizontal };
 			panels.Panel1.Controls.Add(new DesignerDocumentTree { Dock = DockStyle.Fill, Designer = Designer, Caption = "Document tree" });
 			panels.Panel2.Controls.Add(new DesignerPropertyGrid { Dock = DockStyle.Fill, Designer = Designer });
-			Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-			Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-			FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
-			buttons.Controls.AddRange(new Control[] { cancel, ok });
-			Controls.AddRange(new Control[] { Designer, panels, buttons });
-			AcceptButton = ok;
-			CancelButton = cancel;
+			GarteTo.Framework.Dialogs.Lay(this, "Report designer", new Size(900, 600), Designer, panels);
 			Designer.AttachDocument(slot, template);
 		}
 

@@ -11,17 +11,8 @@ namespace GarteTo.Olap.Export.Pdf
 
 		public PdfExportSettingsDialog()
 		{
-			Text = "PDF export settings";
-			ClientSize = new Size(320, 200);
-			StartPosition = FormStartPosition.CenterParent;
-			FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
-			Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-			Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-			buttons.Controls.AddRange(new Control[] { cancel, ok });
-			Controls.Add(new PropertyGrid { Dock = DockStyle.Fill, ToolbarVisible = false, SelectedObject = exportSettings });
-			Controls.Add(buttons);
-			AcceptButton = ok;
-			CancelButton = cancel;
+			GarteTo.Framework.Dialogs.Lay(this, "PDF export settings", new Size(320, 200),
+				new PropertyGrid { Dock = DockStyle.Fill, ToolbarVisible = false, SelectedObject = exportSettings });
 		}
 
 		public PdfExportSettings ExportSettings

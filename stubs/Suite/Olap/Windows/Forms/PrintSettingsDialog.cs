@@ -11,17 +11,7 @@ namespace GarteTo.Olap.Windows.Forms
 
 		public PrintSettingsDialog()
 		{
-			Text = "Print settings";
-			ClientSize = new Size(320, 240);
-			StartPosition = FormStartPosition.CenterParent;
-			FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
-			Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-			Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-			buttons.Controls.AddRange(new Control[] { cancel, ok });
-			Controls.Add(grid);
-			Controls.Add(buttons);
-			AcceptButton = ok;
-			CancelButton = cancel;
+			GarteTo.Framework.Dialogs.Lay(this, "Print settings", new Size(320, 240), grid);
 			PrintSettings = null;
 		}
 

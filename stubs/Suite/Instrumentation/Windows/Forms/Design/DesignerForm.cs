@@ -17,16 +17,7 @@ namespace GarteTo.Instrumentation.Windows.Forms.Design
 
 		public DesignerForm()
 		{
-			Text = "Instrument designer";
-			ClientSize = new Size(640, 480);
-			StartPosition = FormStartPosition.CenterParent;
-			Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-			Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-			FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
-			buttons.Controls.AddRange(new Control[] { cancel, ok });
-			Controls.AddRange(new Control[] { grid, tree, buttons });
-			AcceptButton = ok;
-			CancelButton = cancel;
+			GarteTo.Framework.Dialogs.Lay(this, "Instrument designer", new Size(640, 480), grid, tree);
 			tree.AfterSelect += delegate { grid.SelectedObject = tree.SelectedNode.Tag; };
 		}
 
