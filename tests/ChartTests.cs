@@ -104,11 +104,14 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ChartTypeSampleOpensItsDesigner()
+		public void ChartTypeSampleShowsItsKindAndOpensItsDesigner()
 		{
 			Gui.Run(() => WithSample("ChartTypes/Area/Aqua", (form, sample, chart) =>
 			{
 				Assert.IsType<GarteTo.Examples.ChartTypes.Area.Aqua>(sample);
+				List<Series> series = chart.GetAllElements().OfType<Series>().ToList();
+				Assert.NotEmpty(series);
+				Assert.All(series, s => { Assert.IsType<AreaSeriesView>(s.View); Assert.NotEmpty(s.Values); });
 				bool opened = false;
 				Gui.Answer<ChartDesignerForm>(designer => opened = true);
 				Button designerButton = All<Button>(form).Single(button => button.Text == "Designer");
@@ -261,6 +264,7 @@ namespace Tests
 					root = root.Parent;
 				List<string> shown = root.GridItems.Cast<GridItem>().SelectMany(category => category.GridItems.Cast<GridItem>()).Select(item => item.Label).ToList();
 				Assert.Equal(new[] { "Bevel" }, shown);
+				Assert.NotEmpty(chart.GetAllElements().OfType<Series>().SelectMany(series => series.Values));
 			}));
 		}
 

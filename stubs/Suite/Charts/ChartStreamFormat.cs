@@ -84,7 +84,7 @@ namespace GarteTo.Charts
 					if (list != null && list.GetValue(target, null) is IList)
 						((IList)list.GetValue(target, null)).Add(item);
 				}
-				else if (type != null && property != null && property.PropertyType == type && property.GetSetMethod() != null)
+				else if (type != null && property != null && property.PropertyType.IsAssignableFrom(type) && property.GetSetMethod() != null)
 				{
 					object value = Activator.CreateInstance(type);
 					ReadInto(child, value);

@@ -1,6 +1,7 @@
 // Stand-in for the unavailable component suite: a series of values. Named to a data source, it
 // takes its values from that source's objects or rows through its Bindings; a SeriesSplitter
-// field divides them into parts, ordered by SeriesSortingType, the values by SortingType.
+// field divides them into parts, ordered by SeriesSortingType, the values by SortingType. Its
+// View is the kind it is drawn as.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,12 +20,22 @@ namespace GarteTo.Charts
 		private SortingType seriesSortingType;
 		private SortingType sortingType;
 		private DisplayingInLegendType displayingInLegendType;
+		private SeriesView view;
 
 		public string DataSource { get; set; }
 
 		public string SeriesSplitter { get; set; }
 
 		public string LegendExpression { get; set; }
+
+		/// <summary>
+		/// The kind the series is drawn as.
+		/// </summary>
+		public SeriesView View
+		{
+			get { return view; }
+			set { view = value; OnChanged(); }
+		}
 
 		public List<SeriesBinding> Bindings
 		{
