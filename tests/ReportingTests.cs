@@ -55,11 +55,14 @@ namespace Tests
 			return document.Pages.SelectMany(p => p.Controls.OfType<TextBox>()).Select(t => t.Text).ToList();
 		}
 
-		private static void ClickAt(ReportViewer viewer, ReportControl control)
+		/// <summary>
+		/// Clicks a page view (a viewer or a designer) just inside that point of its page.
+		/// </summary>
+		internal static void ClickAt(Control view, GarteTo.Framework.Drawing.Vector point)
 		{
 			float scale = 96f / 300f;
-			MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, (int)(10 + (control.Location.X + 5) * scale), (int)(10 + (control.Location.Y + 5) * scale), 0);
-			typeof(ReportViewer).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { click });
+			MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, (int)(10 + (point.X + 5) * scale), (int)(10 + (point.Y + 5) * scale), 0);
+			typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { click });
 		}
 
 		[Fact]
@@ -146,13 +149,16 @@ namespace Tests
 					Find<Button>(form, "PreviewInWindowButton").PerformClick();
 					Assert.Same(slot, previewed);
 
+					int gridHeight = 0;
 					Gui.Answer<TemplateDesignerForm>(f =>
 					{
+						gridHeight = f.Controls.OfType<SplitContainer>().Single().Panel2.Height;
 						Page cover = f.Designer.Document.Pages[0];
 						((TextBox)cover.Controls[0]).Text = "Our staff";
 						f.DialogResult = DialogResult.OK;
 					});
 					Find<Button>(form, "DesignTemplateButton").PerformClick();
+					Assert.InRange(gridHeight, 200, 400);
 					Assert.Equal("Our staff", Texts(slot.Document)[0]);
 					Assert.Equal("Our staff", ((TextBox)slot.LoadReport().Pages[0].Controls[0]).Text);
 
@@ -235,7 +241,7 @@ namespace Tests
 					ReportControl company = viewer.Source.Document.Pages[0].Controls.First(c => c.Hyperlink == "AROUT");
 					List<string> card = null;
 					Gui.Answer<PreviewForm>(f => card = Texts(((ReportViewer)f.Controls[0]).Source.Document));
-					ClickAt(viewer, company);
+					ClickAt(viewer, company.Location);
 					Assert.Contains("Around the Horn", card);
 					Assert.Contains("Thomas Hardy", card);
 					Assert.DoesNotContain("Alfreds Futterkiste", card);

@@ -16,6 +16,7 @@ namespace GarteTo.Reporting.Designer
 			panels.Panel1.Controls.Add(new DesignerDocumentTree { Dock = DockStyle.Fill, Designer = Designer, Caption = "Document tree" });
 			panels.Panel2.Controls.Add(new DesignerPropertyGrid { Dock = DockStyle.Fill, Designer = Designer });
 			GarteTo.Framework.Dialogs.Lay(this, "Report designer", new Size(900, 600), Designer, panels);
+			panels.SplitterDistance = panels.Height / 2;
 			Designer.AttachDocument(slot, template);
 		}
 

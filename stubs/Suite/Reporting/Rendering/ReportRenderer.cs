@@ -1,7 +1,9 @@
 // Stand-in for the unavailable component suite: renders a template plainly. Each template page
-// starts a page of the document; page headers open every page; a data band prints its headers
-// once, then its details and nested data bands once per row of its data source; other controls
-// keep their places. Each placed control is a copy whose data bindings are evaluated (see
+// starts a page of the document; page headers open every page (one in the page's lower half
+// closes it, as a footer); a data band prints its headers once (in each column when
+// RepeatEveryColumn), then its details and nested data bands once per row of its data source,
+// across ColumnsCount columns ColumnsGap apart, a line of rows at a time; other controls keep
+// their places. Each placed control is a copy whose data bindings are evaluated (see
 // ExpressionEvaluator); a sub-report shows the template its manager resolves. A failure raises
 // the slot's RenderingError and stops the rendering unless it is handled.
 using System;
@@ -23,6 +25,8 @@ namespace GarteTo.Reporting.Rendering
 		private Page templatePage;
 		private Page page;
 		private double cursor;
+		private double pageTop;
+		private double pageBottom;
 
 		public ReportRenderer(ReportSlot slot)
 		{
@@ -64,11 +68,16 @@ namespace GarteTo.Reporting.Rendering
 			document.Pages.Add(page);
 			evaluator.PageNumber = document.Pages.Count;
 			cursor = 0;
+			pageBottom = page.Size.Height;
 			foreach (PageHeader header in templatePage.Controls.OfType<PageHeader>())
 			{
 				Place(header, 0, 0);
-				cursor = Math.Max(cursor, header.Location.Y + header.Size.Height);
+				if (header.Location.Y > page.Size.Height / 2)
+					pageBottom = Math.Min(pageBottom, header.Location.Y);
+				else
+					cursor = Math.Max(cursor, header.Location.Y + header.Size.Height);
 			}
+			pageTop = cursor;
 		}
 
 		private void RenderBand(Band band, double x)
@@ -79,33 +88,50 @@ namespace GarteTo.Reporting.Rendering
 				Section(band, x);
 				return;
 			}
+			int columns = Math.Max(1, dataBand.ColumnsCount), column = 0;
+			double step = (band.Size.Width + dataBand.ColumnsGap) / columns;
 			foreach (Header header in band.Controls.OfType<Header>())
-				Section(header, x + header.Location.X);
+				Section(header, x + header.Location.X, header.RepeatEveryColumn ? columns : 1, step);
+			double top = cursor, lineBottom = cursor;
 			foreach (DataRow row in Rows(dataBand))
 			{
 				evaluator.Rows[dataBand.Name ?? ""] = row;
 				evaluator.Rows[dataBand.DataSource] = row;
 				if (!string.IsNullOrEmpty(dataBand.Filter) && !Convert.ToBoolean(evaluator.Evaluate(dataBand.Filter)))
 					continue;
+				// Each row starts at the top of its line, in the next column.
+				Page linePage = page;
+				cursor = top;
 				foreach (ReportControl child in band.Controls)
 				{
 					if (child is Band && !(child is Header))
-						RenderBand((Band)child, x + child.Location.X);
+						RenderBand((Band)child, x + column * step + child.Location.X);
+				}
+				if (page != linePage)
+					top = lineBottom = pageTop;
+				lineBottom = Math.Max(lineBottom, cursor);
+				if (++column == columns)
+				{
+					column = 0;
+					top = lineBottom;
 				}
 			}
+			cursor = lineBottom;
 			evaluator.Rows.Remove(dataBand.Name ?? "");
 			evaluator.Rows.Remove(dataBand.DataSource);
 		}
 
 		/// <summary>
-		/// Prints a band's controls at the cursor, on a new page when they don't fit on this one.
+		/// Prints a band's controls at the cursor, in each of the columns, step apart, on a new
+		/// page when they don't fit on this one.
 		/// </summary>
-		private void Section(Band band, double x)
+		private void Section(Band band, double x, int columns = 1, double step = 0)
 		{
-			if (cursor + band.Size.Height > page.Size.Height && page.Controls.Count > 0)
+			if (cursor + band.Size.Height > pageBottom && page.Controls.Count > 0)
 				NewPage();
-			foreach (ReportControl control in band.Controls)
-				Catch(() => Place(control, x, cursor));
+			for (int column = 0; column < columns; column++)
+				foreach (ReportControl control in band.Controls)
+					Catch(() => Place(control, x + column * step, cursor));
 			cursor += band.Size.Height;
 		}
 

@@ -1,9 +1,10 @@
 // Stand-in for the unavailable component suite: writes the pages as one TIFF picture of the name
-// asked, a frame per page.
+// asked, a frame per page, through LibTiff.NET (libgdiplus adds no frames to a TIFF).
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Linq;
+using BitMiracle.LibTiff.Classic;
 using GarteTo.Reporting.DOM;
 
 namespace GarteTo.Reporting.Export.Graph
@@ -17,33 +18,44 @@ namespace GarteTo.Reporting.Export.Graph
 
 		protected override void ExportDocument(Document document, string fileName)
 		{
-			ImageCodecInfo codec = ImageCodecInfo.GetImageEncoders().First(encoder => encoder.FormatID == ImageFormat.Tiff.Guid);
-			Bitmap first = null;
-			bool framesAdded = false;
-			using (EncoderParameters parameters = new EncoderParameters(1))
+			Page[] pages = SelectPages(document.Pages).ToArray();
+			using (Tiff tiff = Tiff.Open(fileName, "w"))
 			{
-				foreach (Page page in SelectPages(document.Pages))
+				for (int number = 0; number < pages.Length; number++)
 				{
-					Bitmap picture = PaintPage(page);
-					if (first == null)
+					using (Bitmap picture = PaintPage(pages[number]))
 					{
-						first = picture;
-						parameters.Param[0] = new EncoderParameter(Encoder.SaveFlag, (long)EncoderValue.MultiFrame);
-						first.Save(fileName, codec, parameters);
-						continue;
+						tiff.SetField(TiffTag.IMAGEWIDTH, picture.Width);
+						tiff.SetField(TiffTag.IMAGELENGTH, picture.Height);
+						tiff.SetField(TiffTag.SAMPLESPERPIXEL, 3);
+						tiff.SetField(TiffTag.BITSPERSAMPLE, 8);
+						tiff.SetField(TiffTag.PHOTOMETRIC, Photometric.RGB);
+						tiff.SetField(TiffTag.PLANARCONFIG, PlanarConfig.CONTIG);
+						tiff.SetField(TiffTag.COMPRESSION, Compression.LZW);
+						tiff.SetField(TiffTag.ROWSPERSTRIP, tiff.DefaultStripSize(0));
+						tiff.SetField(TiffTag.XRESOLUTION, ImageResolution);
+						tiff.SetField(TiffTag.YRESOLUTION, ImageResolution);
+						tiff.SetField(TiffTag.RESOLUTIONUNIT, ResUnit.INCH);
+						tiff.SetField(TiffTag.SUBFILETYPE, FileType.PAGE);
+						tiff.SetField(TiffTag.PAGENUMBER, number, pages.Length);
+						BitmapData data = picture.LockBits(new Rectangle(0, 0, picture.Width, picture.Height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
+						byte[] row = new byte[picture.Width * 3];
+						for (int y = 0; y < picture.Height; y++)
+						{
+							System.Runtime.InteropServices.Marshal.Copy(data.Scan0 + y * data.Stride, row, 0, row.Length);
+							// The bitmap's rows are blue, green, red; TIFF's are red, green, blue.
+							for (int x = 0; x < row.Length; x += 3)
+							{
+								byte blue = row[x];
+								row[x] = row[x + 2];
+								row[x + 2] = blue;
+							}
+							tiff.WriteScanline(row, y);
+						}
+						picture.UnlockBits(data);
+						tiff.WriteDirectory();
 					}
-					parameters.Param[0] = new EncoderParameter(Encoder.SaveFlag, (long)EncoderValue.FrameDimensionPage);
-					first.SaveAdd(picture, parameters);
-					framesAdded = true;
-					picture.Dispose();
 				}
-				if (framesAdded)
-				{
-					parameters.Param[0] = new EncoderParameter(Encoder.SaveFlag, (long)EncoderValue.Flush);
-					first.SaveAdd(parameters);
-				}
-				if (first != null)
-					first.Dispose();
 			}
 		}
 	}
