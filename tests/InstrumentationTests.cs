@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -43,6 +46,25 @@ namespace Tests
 			tree.SelectedNode = Nodes(tree.Nodes).First(n => n.Text == text);
 			Gui.Pump();
 			return Find<Panel>(form, "hostPanel").Controls[0];
+		}
+
+		private static void Raise(Control control, string handler, EventArgs e)
+		{
+			control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+		}
+
+		/// <summary>
+		/// The control as it paints itself, as PNG bytes.
+		/// </summary>
+		private static byte[] Picture(Control control)
+		{
+			using (Bitmap bitmap = new Bitmap(control.Width, control.Height))
+			using (MemoryStream stream = new MemoryStream())
+			{
+				control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
+				bitmap.Save(stream, ImageFormat.Png);
+				return stream.ToArray();
+			}
 		}
 
 		private static void Click(LinkLabel link)
@@ -155,10 +177,40 @@ namespace Tests
 					GridItem root = grid.SelectedGridItem;
 					while (root.Parent != null)
 						root = root.Parent;
-					string[] shown = root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).Select(i => i.Label).ToArray();
+					GridItem[] items = root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).ToArray();
+					string[] shown = items.Select(i => i.Label).ToArray();
 					Assert.Contains("Elements", shown);
 					Assert.Empty(shown.Intersect(new[] { "Name", "Visible", "Style", "BreakEventsBubbling", "RecalculateAll", "Active" }));
-					Assert.Equal(30, ((Slider)Find<IndicatorWidget>(sample, "indicatorWidget2").Instrument.GetByName("Slider1")).Value);
+
+					// Typing a new step into the grid changes the labels the widget holds and paints.
+					IndicatorWidget widget = Find<IndicatorWidget>(sample, "indicatorWidget1");
+					byte[] before = Picture(widget);
+					GridItem step = items.Single(i => i.Label == "Step");
+					object[] arguments = { "25", null };
+					Assert.True((bool)step.GetType().GetMethod("SetValue", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(step, arguments), (string)arguments[1]);
+					Assert.Equal(25, ((ScaleLabels)widget.Instrument.GetByName("ScaleLabels1")).Step);
+					Assert.NotEqual(before, Picture(widget));
+				}
+			});
+		}
+
+		[Fact]
+		public void IndicatorWidgetKeysAndClickMoveItsSliderWithinItsRange()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					IndicatorWidget widget = Find<IndicatorWidget>(Select(form, "ScaleLabels"), "indicatorWidget2");
+					Slider slider = (Slider)widget.Instrument.GetByName("Slider1");
+					Assert.Equal(30, slider.Value);
+					Raise(widget, "OnKeyDown", new KeyEventArgs(Keys.Up));
+					Assert.Equal(40, slider.Value);
+					Raise(widget, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, widget.Width / 2, widget.Height / 2, 0));
+					Assert.Equal(50, slider.Value, 0);
+					for (int i = 0; i < 6; i++)
+						Raise(widget, "OnKeyDown", new KeyEventArgs(Keys.Right));
+					Assert.Equal(100, slider.Value);
 				}
 			});
 		}

@@ -15,6 +15,9 @@ namespace GarteTo.Framework.Serialization
 		{
 			if (source == null || source is string || source.GetType().IsValueType)
 				return source;
+			// An object that copies itself (a font) gives its own copy.
+			if (source is ICloneable)
+				return ((ICloneable)source).Clone();
 			Type type = source.GetType();
 			object copy = Activator.CreateInstance(type, true);
 			foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))

@@ -1,6 +1,7 @@
 // Stand-in for the unavailable component suite: a control showing an instrument. It paints a
-// frame and the instrument's visible elements, one line each with its name and value, and
-// repaints when an element changes.
+// frame and the instrument's visible elements, one line each with its name and value (scale
+// labels then write their texts below, in their font and colour), and repaints when an element
+// changes.
 using System.Drawing;
 using System.Windows.Forms;
 using GarteTo.Instrumentation.Model;
@@ -62,6 +63,15 @@ namespace GarteTo.Instrumentation.Windows.Forms
 				return;
 			graphics.DrawString(element.ToString(), Font, SystemBrushes.ControlText, x, y);
 			y += Font.Height;
+			ScaleLabels labels = element as ScaleLabels;
+			if (labels != null)
+			{
+				string texts = string.Join("  ", labels.Texts());
+				SizeF size = graphics.MeasureString(texts, labels.Font, (int)(Width - x - 16));
+				using (Brush brush = new SolidBrush(labels.Color))
+					graphics.DrawString(texts, labels.Font, brush, new RectangleF(x + 12, y, size.Width, size.Height));
+				y += size.Height;
+			}
 			foreach (Element child in element.Elements)
 				PaintElement(graphics, child, x + 12, ref y);
 		}
