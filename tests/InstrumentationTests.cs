@@ -72,6 +72,20 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SiteLinkGoesToTheOpenerWithoutEndingTheCenter()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					// On Mono, Process.Start with an address throws; the shared opener hands it to xdg-open.
+					Click(Find<LinkLabel>(form, "siteLinkLabel"));
+					Assert.True(form.Visible);
+				}
+			});
+		}
+
+		[Fact]
 		public void ClockTimerSetsTheSlidersFromTheTime()
 		{
 			Gui.Run(() =>

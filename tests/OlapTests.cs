@@ -184,7 +184,7 @@ namespace Tests
 			table.Columns.Add("Quantity", typeof(double));
 			table.Rows.Add("Chai", "Beverages", null, "Germany", 12.0);
 			table.Rows.Add("Chai", "Beverages", null, "Germany", 30.0);
-			table.Rows.Add("Ikura", "Seafood", "WA", "USA", 7.0);
+			table.Rows.Add("Côte de Blaye", "Beverages", "WA", "USA", 7.0);
 			DataCube cube = Cube(typeof(GarteTo.Examples.Olap.Printing.PrintingControl), "purchasesDataCube.Layout", table);
 			cube.RaiseDataCubeChanged();
 			string dir = Path.Combine(Path.GetTempPath(), "olap-" + Guid.NewGuid().ToString("N"));
@@ -209,7 +209,7 @@ namespace Tests
 				using (UglyToad.PdfPig.PdfDocument pdf = UglyToad.PdfPig.PdfDocument.Open(Path.Combine(dir, "cube.pdf")))
 				{
 					string[] words = pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text).ToArray();
-					Assert.Contains("Ikura", words);
+					Assert.Contains("Côte", words);
 					Assert.Contains("42", words);
 					Assert.Contains("Germany", words);
 				}

@@ -37,18 +37,6 @@ namespace GarteTo.Examples.RSS
 
         #endregion
 
-        /// <summary>
-        /// Opens the file in the program associated with its type: through the shell on Windows,
-        /// through xdg-open elsewhere (Mono's shell start runs only programs).
-        /// </summary>
-        private static void OpenFile(string file)
-        {
-            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-                Process.Start(file);
-            else
-                Process.Start("xdg-open", "\"" + file + "\"");
-        }
-
         private void excelButton_Click(object sender, EventArgs e)
         {
             string outFile = Path.Combine(tempPath, "Excel.xls");
@@ -63,7 +51,7 @@ namespace GarteTo.Examples.RSS
             {
                 // Process.Start with a document path opens it in the application associated with
                 // its extension.
-                OpenFile(outFile);
+                Utilites.OpenFile(outFile);
             }
         }
 
@@ -76,7 +64,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                OpenFile(outFile);
+                Utilites.OpenFile(outFile);
             }
         }
 
@@ -89,7 +77,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                OpenFile(outFile);
+                Utilites.OpenFile(outFile);
             }
         }
 
@@ -108,7 +96,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                OpenFile(outFile);
+                Utilites.OpenFile(outFile);
             }
         }
 
@@ -121,7 +109,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                OpenFile(outFile);
+                Utilites.OpenFile(outFile);
             }
         }
 
@@ -139,7 +127,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                OpenFile(outFileReal);
+                Utilites.OpenFile(outFileReal);
             }
         }
 
@@ -152,7 +140,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                OpenFile(outFile);
+                Utilites.OpenFile(outFile);
             }
         }
 
@@ -169,7 +157,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                OpenFile(outFileReal);
+                Utilites.OpenFile(outFileReal);
             }
         }
 
@@ -184,7 +172,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                OpenFile(outFileReal);
+                Utilites.OpenFile(outFileReal);
             }
         }
 
@@ -199,7 +187,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                OpenFile(outFileReal);
+                Utilites.OpenFile(outFileReal);
             }
         }
 
@@ -214,7 +202,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFileReal))
             {
-                OpenFile(outFileReal);
+                Utilites.OpenFile(outFileReal);
             }
         }
 
@@ -229,7 +217,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                OpenFile(outFile);
+                Utilites.OpenFile(outFile);
             }
         }
 
@@ -246,7 +234,7 @@ namespace GarteTo.Examples.RSS
             
             if (File.Exists(outFile))
             {
-                OpenFile(outFile);
+                Utilites.OpenFile(outFile);
             }
         }
     }

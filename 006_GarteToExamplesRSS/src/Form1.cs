@@ -721,7 +721,7 @@ namespace GarteTo.Examples.RSS {
 		/// text stays the address in every language.
 		/// </summary>
 		private void siteLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-			System.Diagnostics.Process.Start(siteLinkLabel.Text);
+			Utilites.OpenFile(siteLinkLabel.Text);
 		}
 
 		/// <summary>

@@ -479,7 +479,7 @@ namespace GarteTo.Examples.Olap.Printing
             {
 				purchasesDataCube.ExportToExcel(this.saveFileDialog.FileName);
 				// Opens the saved file in the program associated with its extension.
-				Process.Start(this.saveFileDialog.FileName);
+				Utilites.OpenFile(this.saveFileDialog.FileName);
             }
         }
 
@@ -490,7 +490,7 @@ namespace GarteTo.Examples.Olap.Printing
 			if(this.saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				purchasesDataCube.ExportToHtml(this.saveFileDialog.FileName);
-				Process.Start(this.saveFileDialog.FileName);
+				Utilites.OpenFile(this.saveFileDialog.FileName);
 			}
 		}
 
@@ -506,7 +506,7 @@ namespace GarteTo.Examples.Olap.Printing
 					this.saveFileDialog.ShowDialog() == DialogResult.OK)
 				{
 					purchasesDataCube.ExportToPdf(this.saveFileDialog.FileName, exportDialog.ExportSettings);
-					Process.Start(this.saveFileDialog.FileName);
+					Utilites.OpenFile(this.saveFileDialog.FileName);
 				}
 			}
 		}

@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+
 namespace GarteTo.Examples.Charts
 {
     /// <summary>
@@ -48,6 +51,18 @@ namespace GarteTo.Examples.Charts
             // Provider="Microsoft.Jet.OLEDB.4.0";Data Source=NWIND.MDB.
             return "Provider=\"Microsoft.Jet.OLEDB.4.0\";Data Source=" + 
                     GetNorthWindPath();
+        }
+
+        /// <summary>
+        /// Opens the file or address in the program associated with its type: through the shell
+        /// on Windows, through xdg-open elsewhere (Mono's shell start runs only programs).
+        /// </summary>
+        public static void OpenFile(string file)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                Process.Start(file);
+            else
+                Process.Start("xdg-open", "\"" + file + "\"");
         }
         #endregion
     }

@@ -947,7 +947,7 @@ namespace SamplesCenter
 		/// </summary>
 		private void siteLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			Process.Start(siteLinkLabel.Text);
+			Utilites.OpenFile(siteLinkLabel.Text);
 		}
 	}
 }

@@ -16,11 +16,9 @@ using System.Windows.Forms;
 using System.Xml;
 using GarteTo.Olap.Export.Pdf;
 using GarteTo.Olap.Windows.Forms;
+using GarteTo.Reporting.Export.Pdf;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using UglyToad.PdfPig.Core;
-using UglyToad.PdfPig.Fonts.Standard14Fonts;
-using UglyToad.PdfPig.Writer;
 
 namespace GarteTo.Olap
 {
@@ -310,9 +308,11 @@ namespace GarteTo.Olap
 		public void ExportToPdf(string fileName, PdfExportSettings settings)
 		{
 			CubeTable table = new CubeTable(this);
-			PdfDocumentBuilder builder = new PdfDocumentBuilder();
-			PdfDocumentBuilder.AddedFont font = builder.AddStandard14Font(Standard14Font.Helvetica);
+			PdfWriter writer = new PdfWriter();
 			const double margin = 36, fontSize = 8;
+			// A4 in points.
+			bool landscape = settings != null && settings.Landscape;
+			double pageWidth = landscape ? 842 : 595, pageHeight = landscape ? 595 : 842;
 			float[] widths;
 			using (Bitmap bitmap = new Bitmap(1, 1))
 			using (Graphics graphics = Graphics.FromImage(bitmap))
@@ -321,28 +321,27 @@ namespace GarteTo.Olap
 				graphics.PageUnit = GraphicsUnit.Point;
 				widths = table.ColumnWidths(graphics, measureFont);
 			}
-			double width = 0, scale = 1, y = 0;
+			double width = 0, y = 0;
 			foreach (float w in widths)
 				width += w;
-			PdfPageBuilder page = null;
+			// A table wider than the page is scaled down to fit it.
+			double scale = Math.Min(1, (pageWidth - 2 * margin) / Math.Max(width, 1));
 			for (int r = -1; r < table.Rows; r++)
 			{
-				if (page == null || y < margin)
+				if (r < 0 || y < margin)
 				{
-					page = builder.AddPage(UglyToad.PdfPig.Content.PageSize.A4, settings == null || !settings.Landscape);
-					// A table wider than the page is scaled down to fit it.
-					scale = Math.Min(1, (page.PageSize.Width - 2 * margin) / Math.Max(width, 1));
-					y = page.PageSize.Height - margin;
+					writer.AddPage(pageWidth, pageHeight);
+					y = pageHeight - margin;
 				}
 				double x = margin;
 				for (int c = 0; r >= 0 && c < table.Columns; x += widths[c] * scale, c++)
 					if (table.Cells[r][c] != null)
-						page.AddText(CubeTable.Text(table.Cells[r][c]), fontSize * scale, new PdfPoint(x, y), font);
+						writer.AddText(CubeTable.Text(table.Cells[r][c]), fontSize * scale, x, y);
 				if (r < 0 && !string.IsNullOrEmpty(Caption))
-					page.AddText(Caption, fontSize + 2, new PdfPoint(margin, y), font);
+					writer.AddText(Caption, fontSize + 2, margin, y);
 				y -= 12 * scale;
 			}
-			File.WriteAllBytes(fileName, builder.Build());
+			writer.Save(fileName);
 		}
 	}
 }
