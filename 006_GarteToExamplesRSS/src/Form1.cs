@@ -716,8 +716,8 @@ namespace GarteTo.Examples.RSS {
 		}
 
 		/// <summary>
-		/// The label text is the site address, and Process.Start hands it to the shell, which opens
-		/// it in the default browser. The designer gives this label no localization binding, so its
+		/// The label text is the site address, and Utilites.OpenFile hands it to the default
+		/// handler, which opens it in the default browser. The designer gives this label no localization binding, so its
 		/// text stays the address in every language.
 		/// </summary>
 		private void siteLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {

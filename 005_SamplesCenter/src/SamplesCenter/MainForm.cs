@@ -942,8 +942,8 @@ namespace SamplesCenter
 		}
 
 		/// <summary>
-		/// The displayed link text is also the target handed to Process.Start, which opens it with
-		/// the shell's default handler. Changing the text therefore changes where the link goes.
+		/// The displayed link text is also the target handed to Utilites.OpenFile, which opens it with
+		/// the default handler. Changing the text therefore changes where the link goes.
 		/// </summary>
 		private void siteLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
