@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -10,7 +11,9 @@ using GarteTo.Charts;
 using GarteTo.Charts.Design;
 using GarteTo.Charts.Windows.Forms;
 using GarteTo.Examples.Charts;
+using GarteTo.Examples.Charts.UsingInRSS;
 using GarteTo.Framework.Localization;
+using GarteTo.Reporting.Components;
 using Xunit;
 using static Tests.Gui;
 
@@ -66,14 +69,17 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// Types the path into the next file dialog and accepts it.
+		/// Types the path into the next file dialog and accepts it; then answers the next dialog
+		/// with the handler, when one is given.
 		/// </summary>
-		private static void AnswerFile(string path)
+		private static void AnswerFile(string path, Action<Form> next = null)
 		{
 			Gui.Answer<Form>(dialog =>
 			{
 				All<ComboBox>(dialog).First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
 				((Button)dialog.AcceptButton).PerformClick();
+				if (next != null)
+					Gui.Answer(next);
 			});
 		}
 
@@ -163,6 +169,7 @@ namespace Tests
 			Gui.Run(() => WithSample("Charts/ChartsElementsUsing/TicksExample", (form, sample, chart) =>
 			{
 				Ticks ticks = (Ticks)chart.GetByName("Ticks1");
+				Assert.Equal(20, Find<NumericUpDown>(sample, "stepNumericUpDown").Height);
 				Assert.Equal(5, ticks.SubDivisions);
 				Assert.Equal(35, ticks.Length);
 				Assert.Equal(20, ticks.SubLength);
@@ -229,11 +236,11 @@ namespace Tests
 			{
 				Series series = (Series)chart.GetByName("Series1");
 				DataTable table = (DataTable)All<DataGrid>(sample).Single().DataSource;
-				Assert.Equal(new double[] { 4, 7, 2, 6, 3 }, series.Values.Select(v => v.Value));
+				Assert.Equal(new double[] { 9, 13 }, series.Values.Select(v => v.Value));
 				table.Rows[0]["Value"] = 10.0;
 				table.Rows.Add("C", 5.0);
-				Assert.Equal(new double[] { 10, 7, 2, 6, 3, 5 }, series.Values.Select(v => v.Value));
-				Assert.Equal("C", series.Values[5].Argument);
+				Assert.Equal(new double[] { 15, 13, 5 }, series.Values.Select(v => v.Value));
+				Assert.Equal(new[] { "A", "B", "C" }, series.Values.Select(v => v.Argument));
 			}));
 		}
 
@@ -296,6 +303,42 @@ namespace Tests
 				Assert.Equal("getYear(Date)", ((Series)opened.GetByName("Series1")).Bindings[0].PropertyName);
 			}));
 			File.Delete(path);
+		}
+
+		[Fact]
+		public void OpeningANonChartFileKeepsTheChart()
+		{
+			string path = Path.Combine(Path.GetTempPath(), "chart-" + Guid.NewGuid().ToString("N") + ".txt");
+			File.WriteAllText(path, "Not a chart");
+			Gui.Run(() => WithSample("Charts/Features/Serialization", (form, sample, chart) =>
+			{
+				ChartViewer viewer = All<ChartViewer>(sample).Single();
+				string stream = viewer.ChartStream;
+				string caption = null;
+				AnswerFile(path, message => caption = message.Text);
+				All<Button>(sample).Single(button => button.Text == "Open").PerformClick();
+				Assert.Equal("Open", caption);
+				Assert.Same(chart, viewer.Chart);
+				Assert.Equal(stream, viewer.ChartStream);
+			}));
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void ChartAndOlapInRSSTemplateListsTheSalesRows()
+		{
+			DataTable sales = new DataTable("Sales");
+			sales.Columns.Add("CategoryName");
+			sales.Columns.Add("ProductName");
+			sales.Columns.Add("Quantity", typeof(int));
+			sales.Rows.Add("Beverages", "Chai", 12);
+			sales.Rows.Add("Condiments", "Aniseed Syrup", 5);
+			ReportManager manager = new ReportManager(null) { DataSources = new ObjectPointerCollection(new[] { "Sales" }, new object[] { sales }) };
+			InlineReportSlot slot = new InlineReportSlot(null);
+			slot.DocumentStream = new ComponentResourceManager(typeof(ChartAndOlapInRSS)).GetString("reportSlot.DocumentStream");
+			manager.Reports.Add(slot);
+			slot.RenderDocument();
+			Assert.Equal(new[] { "Sales", "Category", "Product", "Quantity", "Beverages", "Chai", "12", "Condiments", "Aniseed Syrup", "5" }, ReportingTests.Texts(slot.Document));
 		}
 	}
 }

@@ -181,6 +181,20 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ChartModelKitSampleShowsItsStoredChart()
+		{
+			Gui.Run(() =>
+			{
+				using (MainForm form = Open())
+				{
+					Control sample = Select(form, "Chart ModelKit");
+					GarteTo.Charts.Chart chart = Find<GarteTo.Charts.Windows.Forms.ChartViewer>(sample, "chartViewer1").Chart;
+					Assert.Equal(4, ((GarteTo.Charts.Series)chart.GetByName("Series1")).Values.Count);
+				}
+			});
+		}
+
+		[Fact]
 		public void SampleWithoutContentOpensEmptyWithItsDescription()
 		{
 			Gui.Run(() =>

@@ -1,6 +1,7 @@
 // Stand-in for the unavailable component suite: a series of values. Named to a data source, it
 // takes its values from that source's objects or rows through its Bindings; a SeriesSplitter
-// field divides them into parts, ordered by SeriesSortingType, the values by SortingType.
+// field divides them into parts, ordered by SeriesSortingType, the values by SortingType. With
+// SumByArgument, the values that share an argument (in one part) are summed into one.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -25,6 +26,8 @@ namespace GarteTo.Charts
 		public string SeriesSplitter { get; set; }
 
 		public string LegendExpression { get; set; }
+
+		public bool SumByArgument { get; set; }
 
 		public List<SeriesBinding> Bindings
 		{
@@ -123,7 +126,11 @@ namespace GarteTo.Charts
 					}
 					if (splitter != null)
 						value.Series = Convert.ToString(splitter.Evaluate(item));
-					values.Add(value);
+					SeriesValue same = SumByArgument ? values.Find(v => Equals(v.Argument, value.Argument) && v.Series == value.Series) : null;
+					if (same != null)
+						same.Value += value.Value;
+					else
+						values.Add(value);
 				}
 			}
 			OnChanged();

@@ -129,7 +129,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 			// columnsCountNumericUpDown
 			// 
 			this.columnsCountNumericUpDown.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
-			this.columnsCountNumericUpDown.AutoSize = true;
+			this.columnsCountNumericUpDown.AutoSize = false;
 			this.lp.SetLocalization(this.columnsCountNumericUpDown, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[] {
 																																																		   }));
 			this.columnsCountNumericUpDown.Location = new System.Drawing.Point(298, 4);

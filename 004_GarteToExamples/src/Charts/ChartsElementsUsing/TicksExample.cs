@@ -115,7 +115,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             // subTickNumericUpDown
             // 
             this.subTickNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.subTickNumericUpDown.AutoSize = true;
+            this.subTickNumericUpDown.AutoSize = false;
             this.lp.SetLocalization(this.subTickNumericUpDown, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
             this.subTickNumericUpDown.Location = new System.Drawing.Point(427, 8);
             this.subTickNumericUpDown.Minimum = new decimal(new int[] {
@@ -150,7 +150,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             // stepNumericUpDown
             // 
             this.stepNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.stepNumericUpDown.AutoSize = true;
+            this.stepNumericUpDown.AutoSize = false;
             this.lp.SetLocalization(this.stepNumericUpDown, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
             this.stepNumericUpDown.Location = new System.Drawing.Point(38, 8);
             this.stepNumericUpDown.Maximum = new decimal(new int[] {
@@ -190,7 +190,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             // tickLengthNumericUpDown
             // 
             this.tickLengthNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.tickLengthNumericUpDown.AutoSize = true;
+            this.tickLengthNumericUpDown.AutoSize = false;
             this.lp.SetLocalization(this.tickLengthNumericUpDown, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
             this.tickLengthNumericUpDown.Location = new System.Drawing.Point(283, 8);
             this.tickLengthNumericUpDown.Minimum = new decimal(new int[] {
@@ -212,7 +212,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             // subDivisionsNumericUpDown
             // 
             this.subDivisionsNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.subDivisionsNumericUpDown.AutoSize = true;
+            this.subDivisionsNumericUpDown.AutoSize = false;
             this.lp.SetLocalization(this.subDivisionsNumericUpDown, new GarteTo.Framework.Localization.LocalizationBindCollection(this.lp, new GarteTo.Framework.Localization.LocalizationBind[0]));
             this.subDivisionsNumericUpDown.Location = new System.Drawing.Point(158, 8);
             this.subDivisionsNumericUpDown.Maximum = new decimal(new int[] {

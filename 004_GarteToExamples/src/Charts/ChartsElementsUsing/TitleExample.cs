@@ -145,7 +145,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
             // angleNumericUpDown
             // 
             this.angleNumericUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.angleNumericUpDown.AutoSize = true;
+            this.angleNumericUpDown.AutoSize = false;
             this.angleNumericUpDown.Increment = new System.Decimal(new int[] {
                                                                                  10,
                                                                                  0,

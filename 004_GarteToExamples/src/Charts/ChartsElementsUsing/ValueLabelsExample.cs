@@ -129,7 +129,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
           // angleNumericUpDown
           // 
           this.angleNumericUpDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-          this.angleNumericUpDown.AutoSize = true;
+          this.angleNumericUpDown.AutoSize = false;
           this.angleNumericUpDown.Increment = new decimal(new int[] {
             4,
             0,
@@ -226,7 +226,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
           // distanceNumericUpDown
           // 
           this.distanceNumericUpDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-          this.distanceNumericUpDown.AutoSize = true;
+          this.distanceNumericUpDown.AutoSize = false;
           this.distanceNumericUpDown.Increment = new decimal(new int[] {
             2,
             0,

@@ -8,6 +8,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using GarteTo.Charts.Design;
 using GarteTo.Charts.Drawing;
 
@@ -33,8 +34,8 @@ namespace GarteTo.Charts.Windows.Forms
 			get { return chartStream; }
 			set
 			{
-				chartStream = value;
 				SetChart(ChartStreamFormat.Read(value));
+				chartStream = value;
 			}
 		}
 
@@ -150,7 +151,8 @@ namespace GarteTo.Charts.Windows.Forms
 		}
 
 		/// <summary>
-		/// Reads the chart from the file the user names, and fills it from the data sources.
+		/// Reads the chart from the file the user names, and fills it from the data sources; a file
+		/// that is not a chart's XML is refused and the chart stays.
 		/// </summary>
 		public void OpenDialog()
 		{
@@ -158,10 +160,15 @@ namespace GarteTo.Charts.Windows.Forms
 			{
 				dialog.Filter = "Chart (*.xml)|*.xml|All files (*.*)|*.*";
 				if (dialog.ShowDialog(FindForm()) == DialogResult.OK)
-				{
-					ChartStream = File.ReadAllText(dialog.FileName);
-					Reload();
-				}
+					try
+					{
+						ChartStream = File.ReadAllText(dialog.FileName);
+						Reload();
+					}
+					catch (XmlException e)
+					{
+						MessageBox.Show(FindForm(), "The file can't be read as a chart: " + e.Message, "Open");
+					}
 			}
 		}
 	}
