@@ -49,7 +49,7 @@ namespace GarteTo.Examples.RSS
 
             if (File.Exists(outFile))
             {
-                // Process.Start with a document path opens it in the application associated with
+                // Utilites.OpenFile with a document path opens it in the application associated with
                 // its extension.
                 Utilites.OpenFile(outFile);
             }
