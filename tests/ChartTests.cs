@@ -313,17 +313,21 @@ namespace Tests
 		public void OpeningANonChartFileKeepsTheChart()
 		{
 			string path = Path.Combine(Path.GetTempPath(), "chart-" + Guid.NewGuid().ToString("N") + ".txt");
-			File.WriteAllText(path, "Not a chart");
 			Gui.Run(() => WithSample("Charts/Features/Serialization", (form, sample, chart) =>
 			{
 				ChartViewer viewer = All<ChartViewer>(sample).Single();
 				string stream = viewer.ChartStream;
-				string caption = null;
-				AnswerFile(path, message => caption = message.Text);
-				All<Button>(sample).Single(button => button.Text == "Open").PerformClick();
-				Assert.Equal("Open", caption);
-				Assert.Same(chart, viewer.Chart);
-				Assert.Equal(stream, viewer.ChartStream);
+				// Text that is no XML, and XML whose root is no chart.
+				foreach (string text in new[] { "Not a chart", "<foo><bar x=\"1\" /></foo>" })
+				{
+					File.WriteAllText(path, text);
+					string caption = null;
+					AnswerFile(path, message => caption = message.Text);
+					All<Button>(sample).Single(button => button.Text == "Open").PerformClick();
+					Assert.Equal("Open", caption);
+					Assert.Same(chart, viewer.Chart);
+					Assert.Equal(stream, viewer.ChartStream);
+				}
 			}));
 			File.Delete(path);
 		}

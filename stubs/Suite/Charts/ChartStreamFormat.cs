@@ -39,7 +39,7 @@ namespace GarteTo.Charts
 			return document.OuterXml;
 		}
 
-		private static Type Lookup(string type)
+		internal static Type Lookup(string type)
 		{
 			Type result;
 			types.TryGetValue(type.Substring(type.LastIndexOf('.') + 1), out result);

@@ -1,5 +1,5 @@
 // Stand-in for the unavailable component suite: the labels of a scale, one for each step of the
-// range they label, written in their text format, font and colour.
+// range they label (MinLimit to MaxLimit by Step), written in their format, font and colour.
 using System.Collections.Generic;
 using System.Drawing;
 
@@ -7,23 +7,23 @@ namespace GarteTo.Instrumentation.Model
 {
 	public class ScaleLabels : Element
 	{
-		private double minimum;
-		private double maximum = 100;
+		private double minLimit;
+		private double maxLimit = 100;
 		private double step = 10;
-		private string textFormat = "0";
+		private string format = "0";
 		private Font font = SystemFonts.DefaultFont;
 		private Color color = Color.Black;
 
-		public double Minimum
+		public double MinLimit
 		{
-			get { return minimum; }
-			set { minimum = value; Repaint(); }
+			get { return minLimit; }
+			set { minLimit = value; Repaint(); }
 		}
 
-		public double Maximum
+		public double MaxLimit
 		{
-			get { return maximum; }
-			set { maximum = value; Repaint(); }
+			get { return maxLimit; }
+			set { maxLimit = value; Repaint(); }
 		}
 
 		public double Step
@@ -32,10 +32,10 @@ namespace GarteTo.Instrumentation.Model
 			set { step = value; Repaint(); }
 		}
 
-		public string TextFormat
+		public string Format
 		{
-			get { return textFormat; }
-			set { textFormat = value; Repaint(); }
+			get { return format; }
+			set { format = value; Repaint(); }
 		}
 
 		public Font Font
@@ -51,12 +51,12 @@ namespace GarteTo.Instrumentation.Model
 		}
 
 		/// <summary>
-		/// The labels' texts, from Minimum to Maximum by Step; none when Step is not positive.
+		/// The labels' texts, from MinLimit to MaxLimit by Step; none when Step is not positive.
 		/// </summary>
 		internal IEnumerable<string> Texts()
 		{
-			for (int i = 0; step > 0 && i * step <= maximum - minimum; i++)
-				yield return (minimum + i * step).ToString(textFormat);
+			for (int i = 0; step > 0 && i * step <= maxLimit - minLimit; i++)
+				yield return (minLimit + i * step).ToString(format);
 		}
 	}
 }

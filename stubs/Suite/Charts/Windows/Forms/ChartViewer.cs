@@ -152,7 +152,7 @@ namespace GarteTo.Charts.Windows.Forms
 
 		/// <summary>
 		/// Reads the chart from the file the user names, and fills it from the data sources; a file
-		/// that is not a chart's XML is refused and the chart stays.
+		/// that is not a chart's XML (a chart root) is refused and the chart stays.
 		/// </summary>
 		public void OpenDialog()
 		{
@@ -162,7 +162,12 @@ namespace GarteTo.Charts.Windows.Forms
 				if (dialog.ShowDialog(FindForm()) == DialogResult.OK)
 					try
 					{
-						ChartStream = File.ReadAllText(dialog.FileName);
+						string stream = File.ReadAllText(dialog.FileName);
+						XmlDocument document = new XmlDocument();
+						document.LoadXml(stream);
+						if (ChartStreamFormat.Lookup(document.DocumentElement.GetAttribute("type")) != typeof(Chart))
+							throw new XmlException("The file holds no chart.");
+						ChartStream = stream;
 						Reload();
 					}
 					catch (XmlException e)
