@@ -1,7 +1,8 @@
 // Stand-in for the unavailable component suite: reads and writes a chart stream as XML. An Item
 // whose type's short name is a chart type becomes that element (and goes into the list its
 // container names), a child named as an object property fills it, and attributes set simple
-// properties; whatever else the stream holds is passed through to its children.
+// properties; whatever else the stream holds is passed through to its children. A stream whose
+// root is no chart is refused with an XmlException.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -26,6 +27,8 @@ namespace GarteTo.Charts
 			{
 				XmlDocument document = new XmlDocument();
 				document.LoadXml(stream);
+				if (Lookup(document.DocumentElement.GetAttribute("type")) != typeof(Chart))
+					throw new XmlException("The stream holds no chart.");
 				ReadInto(document.DocumentElement, chart);
 			}
 			chart.Attach();
@@ -39,7 +42,7 @@ namespace GarteTo.Charts
 			return document.OuterXml;
 		}
 
-		internal static Type Lookup(string type)
+		private static Type Lookup(string type)
 		{
 			Type result;
 			types.TryGetValue(type.Substring(type.LastIndexOf('.') + 1), out result);

@@ -162,12 +162,7 @@ namespace GarteTo.Charts.Windows.Forms
 				if (dialog.ShowDialog(FindForm()) == DialogResult.OK)
 					try
 					{
-						string stream = File.ReadAllText(dialog.FileName);
-						XmlDocument document = new XmlDocument();
-						document.LoadXml(stream);
-						if (ChartStreamFormat.Lookup(document.DocumentElement.GetAttribute("type")) != typeof(Chart))
-							throw new XmlException("The file holds no chart.");
-						ChartStream = stream;
+						ChartStream = File.ReadAllText(dialog.FileName);
 						Reload();
 					}
 					catch (XmlException e)
