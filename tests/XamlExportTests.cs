@@ -197,13 +197,18 @@ namespace Tests
 
 			var canvas = ExportPage(
 				new Box { Location = V(300, 300), Size = V(300, 300), Border = alike },
-				new Box { Location = V(300, 300), Size = V(300, 300), Border = mixed });
+				new Box { Location = V(300, 300), Size = V(300, 300), Border = mixed },
+				new Box { Location = V(300, 300), Size = V(300, 300), Border = mixed, Angle = 90 });
 
 			var rectangles = canvas.Elements(ns + "Rectangle").ToArray();
 			Assert.Equal(new[] { "95.50", "97.00", "1" },
 				new[] { "Canvas.Left", "Width", "StrokeThickness" }.Select(a => (string) rectangles[0].Attribute(a)));
 			Assert.Null(rectangles[1].Attribute("Stroke"));
 			Assert.Equal(4, canvas.Elements(ns + "Polygon").Count());
+			// A turned box's sides turn with it, about its centre.
+			var turned = canvas.Element(ns + "Canvas").Element(ns + "Canvas.RenderTransform").Element(ns + "RotateTransform");
+			Assert.Equal(new[] { "90", "144.00", "144.00" }, new[] { "Angle", "CenterX", "CenterY" }.Select(a => (string) turned.Attribute(a)));
+			Assert.Equal(4, canvas.Element(ns + "Canvas").Elements(ns + "Polygon").Count());
 		}
 
 		[Fact]

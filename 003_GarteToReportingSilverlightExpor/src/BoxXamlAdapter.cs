@@ -78,13 +78,22 @@ namespace GarteTo.Reporting.Silverlight.Export
                     return;
                 }
                 // Otherwise each side becomes its own filled polygon, added as a sibling of the
-                // rectangle on the parent element. Each side is a trapezoid whose ends are cut
+                // rectangle on the parent element, or on a canvas there turned with the box when
+                // the box has an angle. Each side is a trapezoid whose ends are cut
                 // diagonally, so neighbouring sides of different widths meet at the corners
                 // without overlapping.
                 var verticalLineWidth = Unit.Convert(box.Border.TopLine.Width, Unit.Pixel, Unit.InternalUnit);
                 var horizontalLineWidthBottom = Unit.Convert(box.Border.BottomLine.Width, Unit.Pixel, Unit.InternalUnit);
                 var horizontalLineWidthLeft = Unit.Convert(box.Border.LeftLine.Width, Unit.Pixel, Unit.InternalUnit);
                 var horizontalLineWidthRight = Unit.Convert(box.Border.RightLine.Width, Unit.Pixel, Unit.InternalUnit);
+
+                if (box.Angle != 0)
+                {
+                    parentTag = XamlBuilder.CreateChildElement(parentTag, "Canvas");
+                    XamlBuilder.Rotate(parentTag, box.Angle,
+                        Unit.Convert(box.Location.X + box.Size.Width / 2, Unit.InternalUnit, Unit.Pixel),
+                        Unit.Convert(box.Location.Y + box.Size.Height / 2, Unit.InternalUnit, Unit.Pixel));
+                }
 
                 // The top side uses TopLine's width for its thickness and the left and right
                 // widths for its slanted ends.
