@@ -37,8 +37,10 @@ namespace GarteTo.Reporting.Silverlight.Export
             
             // textElement tracks the open paragraph; a Paragraph end resets it to the panel, so
             // any Run outside a paragraph goes straight into the StackPanel.
-            while (reader.Read())
+            bool skipRead = false;
+            while (skipRead || reader.Read())
             {
+              skipRead = false;
               if(reader.NodeType == XmlNodeType.EndElement)
               {
                   if (reader.LocalName == "Paragraph")
@@ -61,9 +63,10 @@ namespace GarteTo.Reporting.Silverlight.Export
                         break;
                     case "Run":
                         XmlElement runElement = XamlBuilder.CreateChildElement(textElement, "Run");
-                        // ReadElementContentAs moves the reader past the Run's end element, so the
-                        // next Read continues after it.
+                        // ReadElementContentAs moves the reader past the Run's end element onto the
+                        // next node, so that node is handled without another Read.
                         WriteAttributeStringChecked(runElement, "Text", reader.ReadElementContentAs(typeof(string), null).ToString());
+                        skipRead = true;
                         break;
                     case "Span":
                         // Span formatting is copied onto the whole enclosing TextBlock rather than
@@ -107,6 +110,7 @@ namespace GarteTo.Reporting.Silverlight.Export
                 // After the flush the stream position is at the end of the written text.
                 writer.Write(rtfText);
                 writer.Flush();
+                stream.Position = 0;
                 textRange.Load(stream, DataFormats.Rtf);
                 // The result is rewound so the caller's XmlReader starts from the first byte.
                 textRange.Save(xamlStream, DataFormats.Xaml);
