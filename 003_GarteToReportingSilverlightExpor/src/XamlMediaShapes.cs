@@ -82,7 +82,8 @@ namespace GarteTo.Reporting.Silverlight.Export
             {
                 ide = ShapeAdapters.GetEnumerator();
                 while (ide.MoveNext())
-                    CreatedShapeAdapters.Add((Type)ide.Value, (ShapeAdapter)Activator.CreateInstance((Type)ide.Value));
+                    if (!CreatedShapeAdapters.ContainsKey((Type)ide.Value))
+                        CreatedShapeAdapters.Add((Type)ide.Value, (ShapeAdapter)Activator.CreateInstance((Type)ide.Value));
             }
         }
 
