@@ -164,16 +164,18 @@ namespace Tests
 						((Slider)edited.GetByName("Slider2")).Value = 99;
 						f.DialogResult = DialogResult.OK;
 					});
+					int minute = DateTime.Now.Minute;
 					Click(Find<LinkLabel>(sample, "linkLabel1"));
 					Assert.NotSame(shown, edited);
 					Assert.NotSame(shown.GetByName("Slider2"), edited.GetByName("Slider2"));
 					Assert.Same(edited, widget.Instrument);
-					Assert.Equal(99, ((Slider)widget.Instrument.GetByName("Slider2")).Value);
+					// The clock goes on with the edited copy's hands.
+					Assert.InRange(((Slider)widget.Instrument.GetByName("Slider2")).Value, minute, minute + 1);
 
-					Gui.Answer<DesignerForm>(f => ((Slider)f.Instrument.GetByName("Slider2")).Value = 1);
+					Gui.Answer<DesignerForm>(f => ((Slider)f.Instrument.GetByName("Slider2")).Value = 99);
 					Click(Find<LinkLabel>(sample, "linkLabel1"));
 					Assert.Same(edited, widget.Instrument);
-					Assert.Equal(99, ((Slider)widget.Instrument.GetByName("Slider2")).Value);
+					Assert.InRange(((Slider)widget.Instrument.GetByName("Slider2")).Value, minute, minute + 1);
 				}
 			});
 		}

@@ -77,7 +77,13 @@ namespace InstrumentationSamplesCenter.Instruments
                 form.Instrument = (Instrument)XSerializationManager.Clone(widget.Instrument);
 
                 if (form.ShowDialog() == DialogResult.OK)
+                {
                     widget.Instrument = form.Instrument;
+                    hour.Clear();
+                    min.Clear();
+                    sec.Clear();
+                    this.Init();
+                }
             }
         }
         
