@@ -143,6 +143,16 @@ namespace Tests
 					DateTime now = DateTime.Now;
 					Assert.Equal(now.ToString("HH:mm"), ((Digits)second.GetByName("Digits1")).Text);
 					Assert.Matches("^[0-5][0-9]$", ((Digits)first.GetByName("Digits2")).Text);
+
+					// After the designer's OK the timer writes the edited copy's digits.
+					Gui.Answer<DesignerForm>(f =>
+					{
+						((Digits)f.Instrument.GetByName("Digits1")).Text = "";
+						f.DialogResult = DialogResult.OK;
+					});
+					Click(Find<LinkLabel>(sample, "linkLabel11"));
+					Gui.Pump(1200);
+					Assert.Equal(DateTime.Now.ToString("HH:mm"), ((Digits)Find<Widget>(sample, "widget11").Instrument.GetByName("Digits1")).Text);
 				}
 			});
 		}

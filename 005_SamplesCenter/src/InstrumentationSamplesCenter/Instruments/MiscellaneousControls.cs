@@ -70,7 +70,10 @@ namespace InstrumentationSamplesCenter.Instruments
                 designerForm.Instrument = (Instrument)
                     GarteTo.Framework.Serialization.XSerializationManager.Clone(widget.Instrument);
                 if (designerForm.ShowDialog() == DialogResult.OK)
+                {
                     widget.Instrument = designerForm.Instrument;
+                    Init();
+                }
             }
         }
 
