@@ -106,6 +106,9 @@ namespace GarteTo.Reporting.Silverlight.Export
             createdAdapters = new Dictionary<Type, XamlAdapter>();
             foreach (Type adapterType in adapters.Values)
             {
+                // Control types that share an adapter type share its one instance.
+                if (createdAdapters.ContainsKey(adapterType))
+                    continue;
                 XamlAdapter adapter = (XamlAdapter)Activator.CreateInstance(adapterType);
                 adapter.AttachExportFilter(this);
                 createdAdapters.Add(adapterType, adapter);
