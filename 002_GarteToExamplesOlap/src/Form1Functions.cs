@@ -281,7 +281,7 @@ namespace GarteTo.Examples.Olap
 					descriptionLabel.Text = tag.Description;
 					if (tag.ControlType != null)
 					{
-						Control control = tag.Control as Control;
+						Control control = tag.Control;
 						// Each demo control is created once per tag and cached, so coming back to
 						// a node shows the same instance with its state kept. The type needs a
 						// public parameterless constructor and must derive from Control.

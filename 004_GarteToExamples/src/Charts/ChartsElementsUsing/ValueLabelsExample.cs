@@ -382,7 +382,7 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 		{
 			ValueLabels labels = GetLabels();
 			if (labels != null)
-				labels.Angle = (double)(int)angleNumericUpDown.Value;
+				labels.Angle = (int)angleNumericUpDown.Value;
 		}
 	}
 }

@@ -99,13 +99,13 @@ namespace InstrumentationSamplesCenter.Instruments
         private void SetTime(DateTime dateTime)
         {
             foreach (Slider widget in hour)
-                widget.Value = (double)(dateTime.Hour + (float)dateTime.Minute / 60);
+                widget.Value = dateTime.Hour + (float)dateTime.Minute / 60;
             
             foreach (Slider widget in min)
-                widget.Value = (double)dateTime.Minute;
+                widget.Value = dateTime.Minute;
             
             foreach (Slider widget in sec)
-                widget.Value = (double)dateTime.Second;
+                widget.Value = dateTime.Second;
         }
     }
 }

@@ -61,7 +61,7 @@ namespace InstrumentationSamplesCenter.Instruments
         /// </summary>
         private void runDesignerLink_Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            using (DesignerForm designerForm = Instrument.CreateInstrumentDesignerForm() as DesignerForm)
+            using (DesignerForm designerForm = Instrument.CreateInstrumentDesignerForm())
             {
                 // Tag must hold a Widget, set in Init; any other value makes this cast throw.
                 Widget widget = (Widget)((LinkLabel)sender).Tag;

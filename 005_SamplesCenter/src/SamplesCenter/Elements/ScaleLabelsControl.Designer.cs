@@ -183,7 +183,7 @@ namespace SamplesCenter.Elements
 		/// <param name="e"></param>
 		private void ScaleLabelsControl_Load(object sender, System.EventArgs e)
 		{
-			this.propertyGrid1.SelectedObject = ((GarteTo.Instrumentation.Model.Element)this.indicatorWidget1.Instrument).GetByName("ScaleLabels1");
+			this.propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("ScaleLabels1");
 		}
 
 		/// <summary>
