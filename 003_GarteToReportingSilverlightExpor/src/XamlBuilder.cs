@@ -581,8 +581,8 @@ namespace GarteTo.Reporting.Silverlight.Export
                     // of a 100 x 60 fill each squared distance is 3400, so the radius is about
                     // 58.31.
                     double lengthToLeftTop = Math.Pow(origin.X - 0, 2) + Math.Pow(origin.Y - 0, 2);
-                    double lengthToLeftBottom = Math.Pow(origin.X - vr.Width, 2) + Math.Pow(origin.Y - 0, 2);
-                    double lengthToRightTop = Math.Pow(origin.X - 0, 2) + Math.Pow(origin.Y - vr.Height, 2);
+                    double lengthToRightTop = Math.Pow(origin.X - vr.Width, 2) + Math.Pow(origin.Y - 0, 2);
+                    double lengthToLeftBottom = Math.Pow(origin.X - 0, 2) + Math.Pow(origin.Y - vr.Height, 2);
                     double lengthToRightBottom = Math.Pow(origin.X - vr.Width, 2) + Math.Pow(origin.Y - vr.Height, 2);
 
                     double radius = Math.Sqrt(Math.Max(Math.Max(lengthToLeftTop, lengthToLeftBottom), Math.Max(lengthToRightTop, lengthToRightBottom)));
