@@ -82,10 +82,10 @@ namespace GarteTo.Reporting.Silverlight.Export
                 // the box has an angle. Each side is a trapezoid whose ends are cut
                 // diagonally, so neighbouring sides of different widths meet at the corners
                 // without overlapping.
-                var verticalLineWidth = Unit.Convert(box.Border.TopLine.Width, Unit.Pixel, Unit.InternalUnit);
-                var horizontalLineWidthBottom = Unit.Convert(box.Border.BottomLine.Width, Unit.Pixel, Unit.InternalUnit);
-                var horizontalLineWidthLeft = Unit.Convert(box.Border.LeftLine.Width, Unit.Pixel, Unit.InternalUnit);
-                var horizontalLineWidthRight = Unit.Convert(box.Border.RightLine.Width, Unit.Pixel, Unit.InternalUnit);
+                var topLineWidth = Unit.Convert(box.Border.TopLine.Width, Unit.Pixel, Unit.InternalUnit);
+                var bottomLineWidth = Unit.Convert(box.Border.BottomLine.Width, Unit.Pixel, Unit.InternalUnit);
+                var leftLineWidth = Unit.Convert(box.Border.LeftLine.Width, Unit.Pixel, Unit.InternalUnit);
+                var rightLineWidth = Unit.Convert(box.Border.RightLine.Width, Unit.Pixel, Unit.InternalUnit);
 
                 if (box.Angle != 0)
                 {
@@ -98,31 +98,31 @@ namespace GarteTo.Reporting.Silverlight.Export
                 // The top side uses TopLine's width for its thickness and the left and right
                 // widths for its slanted ends.
                 XamlBuilder.WritePolygon(parentTag, box.Border.TopLine.Color, new[]{
-                    box.Location.X - horizontalLineWidthLeft/2, box.Location.Y - verticalLineWidth/2,
-                    box.Location.X + box.Size.Width + horizontalLineWidthRight/2, box.Location.Y - verticalLineWidth/2,
-                    box.Location.X + box.Size.Width - horizontalLineWidthRight/2, box.Location.Y + verticalLineWidth/2,
-                    box.Location.X + horizontalLineWidthLeft/2, box.Location.Y + verticalLineWidth/2 
+                    box.Location.X - leftLineWidth/2, box.Location.Y - topLineWidth/2,
+                    box.Location.X + box.Size.Width + rightLineWidth/2, box.Location.Y - topLineWidth/2,
+                    box.Location.X + box.Size.Width - rightLineWidth/2, box.Location.Y + topLineWidth/2,
+                    box.Location.X + leftLineWidth/2, box.Location.Y + topLineWidth/2 
                 });
 
                 XamlBuilder.WritePolygon(parentTag, box.Border.BottomLine.Color, new[]{
-                    box.Location.X + horizontalLineWidthLeft/2, box.Location.Y + box.Size.Height - horizontalLineWidthBottom/2,
-                    box.Location.X + box.Size.Width - horizontalLineWidthRight/2, box.Location.Y + box.Size.Height - horizontalLineWidthBottom/2,
-                    box.Location.X + box.Size.Width + horizontalLineWidthRight/2, box.Location.Y + box.Size.Height + horizontalLineWidthBottom/2,
-                    box.Location.X - horizontalLineWidthLeft/2, box.Location.Y + box.Size.Height + horizontalLineWidthBottom/2 
+                    box.Location.X + leftLineWidth/2, box.Location.Y + box.Size.Height - bottomLineWidth/2,
+                    box.Location.X + box.Size.Width - rightLineWidth/2, box.Location.Y + box.Size.Height - bottomLineWidth/2,
+                    box.Location.X + box.Size.Width + rightLineWidth/2, box.Location.Y + box.Size.Height + bottomLineWidth/2,
+                    box.Location.X - leftLineWidth/2, box.Location.Y + box.Size.Height + bottomLineWidth/2 
                 });
 
                 XamlBuilder.WritePolygon(parentTag, box.Border.LeftLine.Color, new[]{
-                    box.Location.X - horizontalLineWidthLeft/2, box.Location.Y - verticalLineWidth/2,
-                    box.Location.X + horizontalLineWidthLeft/2, box.Location.Y + verticalLineWidth/2,
-                    box.Location.X + horizontalLineWidthLeft/2, box.Location.Y + box.Size.Height - horizontalLineWidthBottom/2,
-                    box.Location.X - horizontalLineWidthLeft/2, box.Location.Y + box.Size.Height + horizontalLineWidthBottom/2
+                    box.Location.X - leftLineWidth/2, box.Location.Y - topLineWidth/2,
+                    box.Location.X + leftLineWidth/2, box.Location.Y + topLineWidth/2,
+                    box.Location.X + leftLineWidth/2, box.Location.Y + box.Size.Height - bottomLineWidth/2,
+                    box.Location.X - leftLineWidth/2, box.Location.Y + box.Size.Height + bottomLineWidth/2
                 });
 
                 XamlBuilder.WritePolygon(parentTag, box.Border.RightLine.Color,new[]{
-                    box.Location.X + box.Size.Width - horizontalLineWidthRight/2, box.Location.Y + verticalLineWidth/2 ,
-                    box.Location.X + box.Size.Width + horizontalLineWidthRight/2, box.Location.Y - verticalLineWidth/2,
-                    box.Location.X + box.Size.Width + horizontalLineWidthRight/2, box.Location.Y + box.Size.Height + horizontalLineWidthBottom/2,
-                    box.Location.X + box.Size.Width - horizontalLineWidthRight/2, box.Location.Y + box.Size.Height - horizontalLineWidthBottom/2
+                    box.Location.X + box.Size.Width - rightLineWidth/2, box.Location.Y + topLineWidth/2 ,
+                    box.Location.X + box.Size.Width + rightLineWidth/2, box.Location.Y - topLineWidth/2,
+                    box.Location.X + box.Size.Width + rightLineWidth/2, box.Location.Y + box.Size.Height + bottomLineWidth/2,
+                    box.Location.X + box.Size.Width - rightLineWidth/2, box.Location.Y + box.Size.Height - bottomLineWidth/2
                 });
             }
         }
