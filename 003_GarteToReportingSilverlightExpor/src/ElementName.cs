@@ -17,10 +17,6 @@ namespace GarteTo.Reporting.Silverlight.Export
 		internal const string Foreground = "Foreground";
 		internal const string SolidColorBrush = "SolidColorBrush";
 
-		/// <summary>
-		/// The misspelled constant name is used as it stands, but its value is the exact property
-		/// element name.
-		/// </summary>
 		internal const string UserControlResourses = "UserControl.Resources";
 		internal const string Style = "Style";
 
