@@ -140,8 +140,7 @@ namespace Tests
 					Gui.Pump(1200);
 					Assert.Equal(0, ((PictureSet)first.GetByName("PictureSet1")).ImageIndex);
 					Assert.Equal(1, ((PictureSet)second.GetByName("PictureSet1")).ImageIndex);
-					DateTime now = DateTime.Now;
-					Assert.Equal(now.ToString("HH:mm"), ((Digits)second.GetByName("Digits1")).Text);
+					Assert.Equal(DateTime.Now.ToString("HH:mm"), ((Digits)second.GetByName("Digits1")).Text);
 					Assert.Matches("^[0-5][0-9]$", ((Digits)first.GetByName("Digits2")).Text);
 
 					// After the designer's OK the timer writes the edited copy's digits.

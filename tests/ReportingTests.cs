@@ -22,11 +22,6 @@ namespace Tests
 	/// </summary>
 	public class ReportingTests
 	{
-		internal static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-		}
-
 		/// <summary>
 		/// Shows the center with a language already chosen, so no dialog opens.
 		/// </summary>
