@@ -140,9 +140,18 @@ namespace Tests
 					Gui.Pump(1200);
 					Assert.Equal(0, ((PictureSet)first.GetByName("PictureSet1")).ImageIndex);
 					Assert.Equal(1, ((PictureSet)second.GetByName("PictureSet1")).ImageIndex);
-					DateTime now = DateTime.Now;
-					Assert.Equal(now.ToString("HH:mm"), ((Digits)second.GetByName("Digits1")).Text);
+					Assert.Equal(DateTime.Now.ToString("HH:mm"), ((Digits)second.GetByName("Digits1")).Text);
 					Assert.Matches("^[0-5][0-9]$", ((Digits)first.GetByName("Digits2")).Text);
+
+					// After the designer's OK the timer writes the edited copy's digits.
+					Gui.Answer<DesignerForm>(f =>
+					{
+						((Digits)f.Instrument.GetByName("Digits1")).Text = "";
+						f.DialogResult = DialogResult.OK;
+					});
+					Click(Find<LinkLabel>(sample, "linkLabel11"));
+					Gui.Pump(1200);
+					Assert.Equal(DateTime.Now.ToString("HH:mm"), ((Digits)Find<Widget>(sample, "widget11").Instrument.GetByName("Digits1")).Text);
 				}
 			});
 		}
@@ -164,16 +173,18 @@ namespace Tests
 						((Slider)edited.GetByName("Slider2")).Value = 99;
 						f.DialogResult = DialogResult.OK;
 					});
+					int minute = DateTime.Now.Minute;
 					Click(Find<LinkLabel>(sample, "linkLabel1"));
 					Assert.NotSame(shown, edited);
 					Assert.NotSame(shown.GetByName("Slider2"), edited.GetByName("Slider2"));
 					Assert.Same(edited, widget.Instrument);
-					Assert.Equal(99, ((Slider)widget.Instrument.GetByName("Slider2")).Value);
+					// The clock goes on with the edited copy's hands.
+					Assert.InRange(((Slider)widget.Instrument.GetByName("Slider2")).Value, minute, minute + 1);
 
-					Gui.Answer<DesignerForm>(f => ((Slider)f.Instrument.GetByName("Slider2")).Value = 1);
+					Gui.Answer<DesignerForm>(f => ((Slider)f.Instrument.GetByName("Slider2")).Value = 99);
 					Click(Find<LinkLabel>(sample, "linkLabel1"));
 					Assert.Same(edited, widget.Instrument);
-					Assert.Equal(99, ((Slider)widget.Instrument.GetByName("Slider2")).Value);
+					Assert.InRange(((Slider)widget.Instrument.GetByName("Slider2")).Value, minute, minute + 1);
 				}
 			});
 		}

@@ -61,7 +61,7 @@ namespace InstrumentationSamplesCenter.Instruments
         /// </summary>
         private void runDesignerLink_Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            using (DesignerForm designerForm = Instrument.CreateInstrumentDesignerForm() as DesignerForm)
+            using (DesignerForm designerForm = Instrument.CreateInstrumentDesignerForm())
             {
                 // Tag must hold a Widget, set in Init; any other value makes this cast throw.
                 Widget widget = (Widget)((LinkLabel)sender).Tag;
@@ -70,7 +70,10 @@ namespace InstrumentationSamplesCenter.Instruments
                 designerForm.Instrument = (Instrument)
                     GarteTo.Framework.Serialization.XSerializationManager.Clone(widget.Instrument);
                 if (designerForm.ShowDialog() == DialogResult.OK)
+                {
                     widget.Instrument = designerForm.Instrument;
+                    Init();
+                }
             }
         }
 
