@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using GarteTo.Olap;

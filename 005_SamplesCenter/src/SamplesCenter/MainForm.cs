@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using System.Diagnostics;
 using GarteTo.Framework.Localization;
 using GarteTo.Instrumentation.Model;
 using GarteTo.Instrumentation.Windows.Forms.Design;
