@@ -69,8 +69,7 @@ namespace Tests
 
 		private static void Click(LinkLabel link)
 		{
-			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+			Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
 		}
 
 		[Fact]
