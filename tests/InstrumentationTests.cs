@@ -67,6 +67,15 @@ namespace Tests
 			}
 		}
 
+		/// <summary>
+		/// Waits out the last seconds of a minute, so that the clock times a test compares fall in one.
+		/// </summary>
+		private static void WaitForAFreshMinute()
+		{
+			while (DateTime.Now.Second >= 50)
+				Gui.Pump(200);
+		}
+
 		private static void Click(LinkLabel link)
 		{
 			Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
@@ -130,6 +139,7 @@ namespace Tests
 		{
 			Gui.Run(() =>
 			{
+				WaitForAFreshMinute();
 				using (MainForm form = Open())
 				{
 					Control sample = Select(form, "Miscellaneous");
@@ -160,6 +170,7 @@ namespace Tests
 		{
 			Gui.Run(() =>
 			{
+				WaitForAFreshMinute();
 				using (MainForm form = Open())
 				{
 					Control sample = Select(form, "Compass and clock");
